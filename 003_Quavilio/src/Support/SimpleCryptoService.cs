@@ -1,0 +1,80 @@
+using System.Text;
+using System.Security.Cryptography;
+using System.IO;
+
+namespace Quavilio.Support
+{
+	public class SimpleCryptoService
+	{
+		private static DESCryptoServiceProvider _des = new DESCryptoServiceProvider();
+
+		private string _secretKey;
+		public string SecretKey
+		{
+			get { return _secretKey; }
+			set { _secretKey = value; }
+		}
+
+		public static string GenerateKey()
+		{
+			var desCrypto =
+				(DESCryptoServiceProvider)
+				DES.Create();
+
+			return Encoding.ASCII.GetString(desCrypto.Key);
+		}
+
+		public static byte[] EncryptBytes(byte[] input, string sKey)
+		{
+			MemoryStream msInput = new MemoryStream(input);
+			MemoryStream msCrypt = new MemoryStream();
+			//Kryptoprovider und Transformation initialisieren
+			var des = new DESCryptoServiceProvider();
+
+
+			des.Key = Encoding.ASCII.GetBytes(sKey);
+			des.IV = Encoding.ASCII.GetBytes(sKey);
+			
+			var desEncrypt = des.CreateEncryptor();
+			
+			//Crypto-Verfahren durchführen	
+			CryptoStream encStream = new CryptoStream(msCrypt, desEncrypt, CryptoStreamMode.Write);
+
+			byte[] bytin = new byte[msInput.Length];
+			msInput.Read(bytin, 0, bytin.Length);
+			encStream.Write(bytin, 0, bytin.Length);
+			encStream.Close();
+			msInput.Close();
+			msCrypt.Close();
+
+			return msCrypt.ToArray();
+		}
+
+		public static byte[] DecryptBytes(byte[] input, string sKey)
+		{
+			DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+
+			//Schlüssel einstellen
+			des.Key = Encoding.ASCII.GetBytes(sKey);
+			des.IV = Encoding.ASCII.GetBytes(sKey);
+			
+			//Bytearray wird zum Lesen geöffnet
+			MemoryStream msCrypt = new MemoryStream(input);
+
+			//Transformation erstellen
+			var desDecrypt = des.CreateDecryptor();
+			
+			//CryptoStream zum Entschlüsseln
+			var decStream = new CryptoStream(msCrypt, desDecrypt, CryptoStreamMode.Read);
+
+			MemoryStream ecStream = new MemoryStream();
+			StreamWriter swDecrypt = new StreamWriter(ecStream);
+			swDecrypt.Write(new StreamReader(decStream).ReadToEnd());
+			swDecrypt.Flush();
+			swDecrypt.Close();
+
+			return ecStream.ToArray();
+		}
+	}
+
+}
