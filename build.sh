@@ -2,11 +2,11 @@
 # Installs what the build needs (Mono, Xvfb), builds every project and runs all tests.
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -f /usr/share/zoneinfo/Europe/Berlin ]; then
   apt-get update -qq
-  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth >/dev/null
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth tzdata >/dev/null
 fi
-export MONO_IOMAP=all
+export MONO_IOMAP=all TZ=Europe/Berlin
 PROJECTS="003_Quavilio/Quavilio.csproj
 004_QuavilioWebServiceReferences/Quavilio.WebServiceReferences.csproj
 stubs/Outlook/Outlook.csproj
