@@ -366,7 +366,7 @@ namespace Quavilio.Data {
 		public static StreamReader MemoryStreamReader(string buffer, Encoding encoding) {
 			byte[] data = encoding.GetBytes(buffer);
 			MemoryStream stream = new MemoryStream(data);
-			StreamReader sr = new StreamReader(stream);
+			StreamReader sr = new StreamReader(stream, encoding);
 			return sr;
 		}
 

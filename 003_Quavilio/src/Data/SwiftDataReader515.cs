@@ -214,6 +214,7 @@ namespace Quavilio.Data {
             if (String.IsNullOrEmpty(CurrentLine)) {
                 NextLine();
             }
+            CurrentData = new Dictionary<string, object>();
 
             // Die Werte lassen sich in der Regel mit RegEx auswerten.
             // Zusätzliche Werteformatierungen sind evlt. nachträglich vorzunehmen.          
@@ -415,7 +416,7 @@ namespace Quavilio.Data {
         /// </summary>
         private void SetKurs() {
             if (CurrentSection == Sections515.C) {
-                object part = GetValueByRegEx(@":90[A,B]::DEAL//[\w]{4}/[\w]{0,3}\s*([\d,\,]+)", GetFieldType(CN_HANDELSKURS));
+                object part = GetValueByRegEx(@":90[A,B]::DEAL//[\w]{4}/[A-Z]{0,3}\s*([\d,\,]+)", GetFieldType(CN_HANDELSKURS));
                 if (part != null) {
                     CurrentData[CN_HANDELSKURS] = part;
                 }

@@ -384,7 +384,7 @@ namespace Quavilio.Data
             }
             else if (CurrentSection == Sections535.C && StopOnNextHeader)
             {
-                object depotbestand = GetValueByRegEx(@":19A::HOLP// EUR\s*([\d,\,]+)", GetFieldType(CN_KURSWERT));
+                object depotbestand = GetValueByRegEx(@":19A::HOLP//\s*EUR\s*([\d,\,]+)", GetFieldType(CN_KURSWERT));
 
                 if (depotbestand != null)
                 {
@@ -442,7 +442,7 @@ namespace Quavilio.Data
             {
                 // Matches both 90A and 90B and skips up to three letters before the number, which
                 // then holds only the amount.
-                object tageskurs = GetValueByRegEx(@":90[A,B]::MRKT//[\w]{4}/[\w]{0,3}\s*([\d,\,]+)", GetFieldType(CN_TAGESKURS));
+                object tageskurs = GetValueByRegEx(@":90[A,B]::MRKT//[\w]{4}/[A-Z]{0,3}\s*([\d,\,]+)", GetFieldType(CN_TAGESKURS));
 
                 if (tageskurs != null)
                 {
@@ -705,9 +705,8 @@ namespace Quavilio.Data
 
         public bool Read()
         {
-            // Stops as soon as the stream is exhausted, even if parsed holdings are still
-            // buffered.
-            if (!SwiftReader.EndOfStream)
+            // Holdings still buffered are returned after the stream's end.
+            if (!SwiftReader.EndOfStream || CurrentDataB1.Count > 0)
             {
                 CurrentRow.Clear();
                 return this.ReadPages();

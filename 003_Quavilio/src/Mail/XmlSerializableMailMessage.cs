@@ -374,8 +374,6 @@ namespace Quavilio.Mail
                         mediaType = reader.ReadString();
                         break;
                     case "Data":
-                        // The stream is left at its end after writing; it is not rewound before
-                        // the Attachment is built on it.
                         stream = new MemoryStream();
                         var buffer = new byte[4096];
                         int read;
@@ -385,6 +383,7 @@ namespace Quavilio.Mail
                         {
                             stream.Write(buffer, 0, read);
                         }
+                        stream.Position = 0;
                         break;
                 }
             }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace Quavilio.Support
 {
-	public abstract class Component: IComponent
+	public abstract class Component: IComponent, IServiceProvider
 	{
 		// Fields
 		private ISite FSite;

@@ -75,7 +75,7 @@ namespace Quavilio.Support
 					result *= x;
 			}
 
-			return result;
+			return y < 0 ? 1 / result : result;
 		}
 	}
 }

@@ -1,0 +1,4 @@
+// The SWIFT readers import this namespace; it holds no types of its own.
+namespace Quavilio.Support.ExceptionManagement
+{
+}

@@ -1,0 +1,57 @@
+namespace Quavilio.Support
+{
+    /// <summary>
+    /// Kind of a MessageEntry. Each member name is the key of its text in MessageEntryResource.
+    /// </summary>
+    public enum MessageType
+    {
+        AssignEntityPropertyError,
+        BankIDOutOfRange,
+        CopyProvisionsdefinitionError,
+        DeleteBankverbindungError,
+        DeleteEntityError,
+        DepotBankIDOutOfRange,
+        DepotBrokerChangeNotAllowed,
+        DepotBrokerDoesntExist,
+        DepotCustomerDoesntExist,
+        DepotException,
+        DepotNoContractTemplateAvailable,
+        DepotNotExist,
+        EntityExists,
+        EntityNotFound,
+        EntityValidationError,
+        ImportFieldFormattingIncorrect,
+        ImportResults,
+        InsertEntityError,
+        KontoNotExist,
+        KundennummerOutOfRange,
+        LastNameIsEmptyError,
+        MappingError,
+        PersonennummerIsEmptyError,
+        ProduktvorlageAmbiguous,
+        ProduktvorlageNotExist,
+        ReaderMappingError,
+        RechtsformOutOfRange,
+        SaveBankverbindungError,
+        SaveBetreuerException,
+        SerializationError,
+        SetBetreuerToAdmin,
+        SetKunde,
+        SetKundenFlag,
+        SetMitarbeiterFlag,
+        SetVertriebspartner,
+        SuccessDeletingEntity,
+        SuccessInsertingEntity,
+        SuccessUpdatingEntity,
+        SuccessVermittlerwechsel,
+        TargetContactNotFound,
+        TypeCastException,
+        UpdateEntityError,
+        VermittlerwechselError,
+        VertragsproduktvorlageNotExist,
+        VertragsschluesselNotValid,
+        VertragsvorlageNotExist,
+        WaehrungNotExist,
+        WertpapierNotExistError
+    }
+}
