@@ -628,10 +628,12 @@ namespace JalnoRex {
             // Outlook is quit only if this instance was the one that started it.
             if(!KeepOutlookProcess) FObjApplication.Quit();
 
-            if(FObjAppointmentFolder != null) Marshal.FinalReleaseComObject(FObjAppointmentFolder);
-            if(FObjContactFolder != null) Marshal.FinalReleaseComObject(FObjContactFolder);
-            Marshal.FinalReleaseComObject(FObjNamespace);
-            Marshal.FinalReleaseComObject(FObjApplication);
+            // Only runtime wrappers of COM objects can be released; a managed stand-in for Outlook
+            // has none.
+            if(FObjAppointmentFolder != null && Marshal.IsComObject(FObjAppointmentFolder)) Marshal.FinalReleaseComObject(FObjAppointmentFolder);
+            if(FObjContactFolder != null && Marshal.IsComObject(FObjContactFolder)) Marshal.FinalReleaseComObject(FObjContactFolder);
+            if(Marshal.IsComObject(FObjNamespace)) Marshal.FinalReleaseComObject(FObjNamespace);
+            if(Marshal.IsComObject(FObjApplication)) Marshal.FinalReleaseComObject(FObjApplication);
             // The collection forces the runtime wrappers to be finalized, so that the Outlook
             // process can exit.
             GC.Collect();

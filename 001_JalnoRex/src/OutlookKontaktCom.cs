@@ -178,7 +178,7 @@ namespace JalnoRex
           }
           // Reached when the value is null. It clears the birthday by writing the placeholder date
           // back.
-          OlKontakt.Birthday = OutlookKontaktCom.OutlookNullDate;
+          OlKontakt.Birthday = OutlookNullDate;
         }
       }
     }

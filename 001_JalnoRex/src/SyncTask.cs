@@ -942,37 +942,37 @@ namespace JalnoRex
                 {
                     case SyncAktion.KonfliktUeberschreibenOutlook:
                         // A flag counts as set when any of its bits is set in the profile value.
-                        if ((Profil.OutlookLevelKontakte & OutlookLevelKontakt.KonfliktDatenVonQuavilio) > 0)
+                        if ((Profil.OutlookLevelKontakte & ProfilEinstellung.OutlookBestaetigungLevel.AsynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.KonfliktUeberschreibenQuavilio:
-                        if ((Profil.QuavilioLevelKontakte & QuavilioLevelKontakt.KonfliktDatenVonOutlook) > 0)
+                        if ((Profil.QuavilioLevelKontakte & ProfilEinstellung.QuavilioBestaetigungLevel.AsynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.Loeschen:
-                        if ((Profil.OutlookLevelKontakte & OutlookLevelKontakt.Loeschen) > 0)
+                        if ((Profil.OutlookLevelKontakte & ProfilEinstellung.OutlookBestaetigungLevel.Loeschen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.UeberschreibenOutlook:
-                        if ((Profil.OutlookLevelKontakte & OutlookLevelKontakt.DatenVonQuavilio) > 0)
+                        if ((Profil.OutlookLevelKontakte & ProfilEinstellung.OutlookBestaetigungLevel.SynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.UeberschreibenQuavilio:
-                        if ((Profil.QuavilioLevelKontakte & QuavilioLevelKontakt.DatenVonOutlook) > 0)
+                        if ((Profil.QuavilioLevelKontakte & ProfilEinstellung.QuavilioBestaetigungLevel.SynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.NeuInQuavilio:
-                        if ((Profil.QuavilioLevelKontakte & QuavilioLevelKontakt.Loeschen) > 0)
+                        if ((Profil.QuavilioLevelKontakte & ProfilEinstellung.QuavilioBestaetigungLevel.Erstellen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.NeuInOutlook:
-                        if ((Profil.OutlookLevelKontakte & OutlookLevelKontakt.NeueAnlegen) > 0)
+                        if ((Profil.OutlookLevelKontakte & ProfilEinstellung.OutlookBestaetigungLevel.Erstellen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
@@ -1236,37 +1236,37 @@ namespace JalnoRex
                 switch (aktion.Aktion)
                 {
                     case SyncAktion.KonfliktUeberschreibenOutlook:
-                        if ((Profil.OutlookLevelTermine & OutlookLevelTermin.KonfliktDatenVonQuavilio) > 0)
+                        if ((Profil.OutlookLevelTermine & ProfilEinstellung.OutlookBestaetigungLevel.AsynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.KonfliktUeberschreibenQuavilio:
-                        if ((Profil.QuavilioLevelTermine & QuavilioLevelTermin.KonfliktDatenVonOutlook) > 0)
+                        if ((Profil.QuavilioLevelTermine & ProfilEinstellung.QuavilioBestaetigungLevel.AsynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.Loeschen:
-                        if ((Profil.OutlookLevelTermine & OutlookLevelTermin.Loeschen) > 0)
+                        if ((Profil.OutlookLevelTermine & ProfilEinstellung.OutlookBestaetigungLevel.Loeschen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.UeberschreibenOutlook:
-                        if ((Profil.OutlookLevelTermine & OutlookLevelTermin.DatenVonQuavilio) > 0)
+                        if ((Profil.OutlookLevelTermine & ProfilEinstellung.OutlookBestaetigungLevel.SynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.UeberschreibenQuavilio:
-                        if ((Profil.QuavilioLevelTermine & QuavilioLevelTermin.DatenVonOutlook) > 0)
+                        if ((Profil.QuavilioLevelTermine & ProfilEinstellung.QuavilioBestaetigungLevel.SynchronUeberschreiben) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.NeuInQuavilio:
-                        if ((Profil.QuavilioLevelTermine & QuavilioLevelTermin.Loeschen) > 0)
+                        if ((Profil.QuavilioLevelTermine & ProfilEinstellung.QuavilioBestaetigungLevel.Erstellen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 
                     case SyncAktion.NeuInOutlook:
-                        if ((Profil.OutlookLevelTermine & OutlookLevelTermin.NeueAnlegen) > 0)
+                        if ((Profil.OutlookLevelTermine & ProfilEinstellung.OutlookBestaetigungLevel.Erstellen) > 0)
                             AuszuefuehrendeAktionen.Add(aktion);
                         break;
 

@@ -127,6 +127,54 @@ namespace JalnoRex
         }
 
         /// <summary>
+        /// Zugeordnete Objekte, die seit der letzten Synchronisation in Outlook und in Quavilio
+        /// verändert wurden (Konflikt, den der SyncMaster entscheidet).
+        /// </summary>
+        protected IDictionary<O, A> AsynchroneObjekte
+        {
+            get { return VeraenderteZuordnungen(true, true); }
+        }
+
+        /// <summary>
+        /// Zugeordnete Objekte, die nur in Outlook verändert wurden; sie überschreiben Quavilio.
+        /// </summary>
+        protected IDictionary<O, A> SynchroneObjekteQuavilio
+        {
+            get { return VeraenderteZuordnungen(true, false); }
+        }
+
+        /// <summary>
+        /// Zugeordnete Objekte, die nur in Quavilio verändert wurden; sie überschreiben Outlook.
+        /// </summary>
+        protected IDictionary<O, A> SynchroneObjekteOutlook
+        {
+            get { return VeraenderteZuordnungen(false, true); }
+        }
+
+        /// <summary>
+        /// Statische und dynamische Zuordnungen mit dem übergebenen Änderungszustand. Ein noch nie
+        /// synchronisiertes Outlookobjekt hat keine Zeitstempel und gilt auf beiden Seiten als
+        /// verändert; es erhält hier die ID seines Avarioobjektes, damit es dieses überschreiben kann.
+        /// </summary>
+        private IDictionary<O, A> VeraenderteZuordnungen(bool AInOutlookVeraendert, bool AInQuavilioVeraendert)
+        {
+            IDictionary<O, A> Ergebnis = new Dictionary<O, A>();
+            foreach (IDictionary<O, A> vZuordnung in new IDictionary<O, A>[] { ZuordnungStatisch, ZuordnungDynamisch })
+            {
+                foreach (KeyValuePair<O, A> vKVP in vZuordnung)
+                {
+                    if (vKVP.Key.ID.Equals(Guid.Empty))
+                        vKVP.Key.ID = vKVP.Value.ID;
+
+                    bool vInQuavilioVeraendert = (vKVP.Value.GeaendertAm.ToUniversalTime() - vKVP.Key.QuavilioGeaendertAm.ToUniversalTime()).Duration().TotalSeconds > 1;
+                    if (vKVP.Key.InOutlookVeraendert == AInOutlookVeraendert && vInQuavilioVeraendert == AInQuavilioVeraendert && !Ergebnis.ContainsKey(vKVP.Key))
+                        Ergebnis.Add(vKVP);
+                }
+            }
+            return Ergebnis;
+        }
+
+        /// <summary>
         ///   Liste der neu angelegten Avarioobjekte. Dies sind Objekte, die noch nicht zugeordnet wurden und keine ID haben.
         /// </summary>
         public IList<A> NeueObjekteQuavilio

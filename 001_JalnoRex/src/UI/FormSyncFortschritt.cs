@@ -6,9 +6,9 @@ using System.Drawing;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Threading;
-using Sync = JalnoRex.QuavilioSyncService;
 
 namespace JalnoRex.UI {
+    using Sync = JalnoRex.QuavilioSyncService;
     
     internal partial class FormSyncFortschritt : Form {
 
