@@ -28,7 +28,7 @@ namespace JalnoRex.UI.ProfilWizard
     /// </summary>
     private void InitializeComponent()
     {
-      this.userControlHelp1 = new JalnoRex.UI.ProfilWizard.UserControlHelp();
+      this.userControlHelp1 = new JalnoRex.UI.UserControlHelp();
       this.label1 = new System.Windows.Forms.Label();
       this.checkBox1 = new System.Windows.Forms.CheckBox();
       this.comboBox1 = new System.Windows.Forms.ComboBox();
