@@ -13,6 +13,7 @@ stubs/Outlook/Outlook.csproj
 001_JalnoRex/JalnoRex.csproj
 002_JalnoRex/JalnoRex.Installer.csproj
 stubs/QuavilioServer/QuavilioServer.csproj
+stubs/InstallUtil/InstallUtil.csproj
 tests/Quavilio.Tests/Quavilio.Tests.csproj
 tests/JalnoRex.Tests/JalnoRex.Tests.csproj"
 for p in $PROJECTS; do

@@ -15,8 +15,9 @@ export MONO_IOMAP=all TZ=Europe/Berlin
 mkdir -p ~/.jalnorex
 export JALNOREX_OUTLOOK_STORE=${JALNOREX_OUTLOOK_STORE:-$HOME/.jalnorex/OutlookStore.xml}
 export QUAVILIO_SERVER_DATEN=${QUAVILIO_SERVER_DATEN:-$HOME/.jalnorex/quavilio-server.xml}
-# The Outlook profile "Outlook" (a registry key, in Mono's registry here).
-mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows nt/currentversion/windows messaging subsystem/profiles/Outlook"
+# The Outlook profile "Outlook" and the Run key that Windows always has (Mono's registry starts without them).
+mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows nt/currentversion/windows messaging subsystem/profiles/Outlook" \
+  "$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run"
 mono "$SERVER" 8731 "$QUAVILIO_SERVER_DATEN" > ~/.jalnorex/server.log 2>&1 &
 SERVER_PID=$!
 trap 'kill $SERVER_PID 2>/dev/null' EXIT

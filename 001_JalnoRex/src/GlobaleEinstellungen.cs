@@ -703,14 +703,14 @@ namespace JalnoRex
 		}
 
 		/// <summary>
-		/// Returns true when the per-user Run key could be opened (or created, as Mono's registry
-		/// starts without it), and false if any step throws.
+		/// Returns true when the per-user Run key could be opened, and false if it is missing or
+		/// any step throws.
 		/// </summary>
 		private bool RegistryAutoStartAktualisieren()
 		{
 			try
 			{
-				RegistryKey LKey = Registry.CurrentUser.CreateSubKey(
+				RegistryKey LKey = Registry.CurrentUser.OpenSubKey(
 					@"Software\Microsoft\Windows\CurrentVersion\Run",
 					RegistryKeyPermissionCheck.ReadWriteSubTree
 				);
