@@ -25,7 +25,7 @@ status=0; total=0; failed=0
 for t in Quavilio.Tests JalnoRex.Tests; do
   dll=tests/$t/bin/Release/net48/$t.dll
   [ -f "$dll" ] || continue
-  xvfb-run -a mono "$RUNNER" "$dll" -parallel none -xml "tests/$t/bin/results.xml" || status=1
+  timeout 1200 xvfb-run -a mono "$RUNNER" "$dll" -parallel none -xml "tests/$t/bin/results.xml" || status=1
   read -r n f < <(python3 -c 'import sys,xml.etree.ElementTree as E;a=E.parse(sys.argv[1]).getroot().find("assembly");print(a.get("total"),int(a.get("failed"))+int(a.get("errors")))' "tests/$t/bin/results.xml" 2>/dev/null || echo "0 1")
   total=$((total + n)); failed=$((failed + f))
 done

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
@@ -70,11 +71,11 @@ namespace JalnoRex
         private IList<KontaktAktion> FKontaktAktionen = new List<KontaktAktion>();
         private OutlookConnect FConnect;
         /// <summary>
-        /// Keyed by the boxed int userState of pending server writes. Every key is an int, so the
-        /// sorted dictionary can compare them.
+        /// Keyed by the boxed int userState of pending server writes. This thread adds entries while
+        /// the completions remove them on pool threads.
         /// </summary>
-        private IDictionary<object, OutlookKontakt> FAsyncKontaktAufrufe = new SortedDictionary<object, OutlookKontakt>();
-        private IDictionary<object, OutlookTermin> FAsyncTerminAufrufe = new SortedDictionary<object, OutlookTermin>();
+        private IDictionary<object, OutlookKontakt> FAsyncKontaktAufrufe = new ConcurrentDictionary<object, OutlookKontakt>();
+        private IDictionary<object, OutlookTermin> FAsyncTerminAufrufe = new ConcurrentDictionary<object, OutlookTermin>();
         private SyncTaskStatistik FStatistik = new SyncTaskStatistik();
         private ConnectionState FVerbindungsStatus = ConnectionState.GetInstance();
         private IList<OutlookKontakt> FOutlookKontakte = new List<OutlookKontakt>();
@@ -509,13 +510,15 @@ namespace JalnoRex
             Sync.ValidateUserTicketCompleted += new QuavilioSyncService.ValidateUserTicketCompletedEventHandler(Sync_ValidateUserTicketCompleted);
             Sync.ValidateUserCompleted += new QuavilioSyncService.ValidateUserCompletedEventHandler(Sync_ValidateUserCompleted);
             Sync.GetKontaktListeCompleted += new QuavilioSyncService.GetKontaktListeCompletedEventHandler(Sync_GetKontaktListeCompleted);
-            Sync.GetKontaktCompleted += new QuavilioSyncService.GetKontaktCompletedEventHandler(Sync_GetKontaktCompleted);
+            // Pages complete side by side on pool threads, so each is counted and stored in turn.
+            Sync.GetKontaktCompleted += (s, e) => { lock (QuavilioKontakte) Sync_GetKontaktCompleted(s, e); };
             Sync.GetTerminListeCompleted += new QuavilioSyncService.GetTerminListeCompletedEventHandler(Sync_GetTerminListeCompleted);
-            Sync.GetTerminCompleted += new QuavilioSyncService.GetTerminCompletedEventHandler(Sync_GetTerminCompleted);
-            Sync.InsertKontaktCompleted += new QuavilioSyncService.InsertKontaktCompletedEventHandler(Sync_InsertKontaktCompleted);
-            Sync.UpdateKontaktCompleted += new QuavilioSyncService.UpdateKontaktCompletedEventHandler(Sync_UpdateKontaktCompleted);
-            Sync.InsertTerminCompleted += new QuavilioSyncService.InsertTerminCompletedEventHandler(Sync_InsertTerminCompleted);
-            Sync.UpdateTerminCompleted += new QuavilioSyncService.UpdateTerminCompletedEventHandler(Sync_UpdateTerminCompleted);
+            Sync.GetTerminCompleted += (s, e) => { lock (QuavilioTermine) Sync_GetTerminCompleted(s, e); };
+            // Writes complete on pool threads too; one at a time updates the statistics and Outlook.
+            Sync.InsertKontaktCompleted += (s, e) => { lock (FStatistik) Sync_InsertKontaktCompleted(s, e); };
+            Sync.UpdateKontaktCompleted += (s, e) => { lock (FStatistik) Sync_UpdateKontaktCompleted(s, e); };
+            Sync.InsertTerminCompleted += (s, e) => { lock (FStatistik) Sync_InsertTerminCompleted(s, e); };
+            Sync.UpdateTerminCompleted += (s, e) => { lock (FStatistik) Sync_UpdateTerminCompleted(s, e); };
             Sync.VersionCompleted += new QuavilioSyncService.VersionCompletedEventHandler(Sync_VersionCompleted);
 
             Current = Zustand.Authentifizieren;
@@ -706,7 +709,7 @@ namespace JalnoRex
             // asked for although the first two already cover the count.
             for (int i = (AnzahlKontakteGesamt / PacketSize) + 1, j = 0; j < i; j++)
             {
-                Sync.GetKontaktAsync(PacketSize, j);
+                Sync.GetKontaktAsync(PacketSize, j, j);
             }
             // Released only by Sync_GetKontaktCompleted once the received record counts add up to
             // AnzahlKontakteGesamt, or by a cancellation.
@@ -1036,7 +1039,7 @@ namespace JalnoRex
 
             for (int i = 0, j = (AnzahlTermineGesamt / PacketSize) + 1; i < j; i++)
             {
-                Sync.GetTerminAsync(PacketSize, i);
+                Sync.GetTerminAsync(PacketSize, i, i);
             }
             WaitForTrigger();
 

@@ -154,7 +154,7 @@ namespace JalnoRex
         /// <summary>
         /// Statische und dynamische Zuordnungen mit dem übergebenen Änderungszustand. Ein noch nie
         /// synchronisiertes Outlookobjekt hat keine Zeitstempel und gilt auf beiden Seiten als
-        /// verändert; es erhält hier die ID seines Avarioobjektes, damit es dieses überschreiben kann.
+        /// verändert; es erhält hier die ID seines Quavilioobjektes, damit es dieses überschreiben kann.
         /// </summary>
         private IDictionary<O, A> VeraenderteZuordnungen(bool AInOutlookVeraendert, bool AInQuavilioVeraendert)
         {

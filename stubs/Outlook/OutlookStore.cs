@@ -48,9 +48,9 @@ namespace Sync.Outlook9.Interop
         public XmlElement Find(string AEntryID)
         {
             if (String.IsNullOrEmpty(AEntryID)) return null;
-            foreach (XmlElement E in Doc.GetElementsByTagName("*"))
-                if (E.GetAttribute("EntryID") == AEntryID) return E;
-            return null;
+            // XPath, not a live element list: items change their copies of this document's nodes
+            // from other threads.
+            return (XmlElement)Doc.SelectSingleNode("//*[@EntryID='" + AEntryID + "']");
         }
 
         /// <summary>The StoreID of the top-level folder above the given one.</summary>
