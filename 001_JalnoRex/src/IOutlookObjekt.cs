@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 
 namespace JalnoRex
 {
@@ -52,6 +53,34 @@ namespace JalnoRex
                     Gleiche++;
             }
             return Gefuellt == 0 ? 0 : (double)Gleiche / Gefuellt;
+        }
+
+        /// <summary>
+        /// true, wenn in allen Zeilen Wert / Outlook / Quavilio beide Seiten gleich sind.
+        /// </summary>
+        public static bool AlleGleich(string[][] AFelder)
+        {
+            foreach (string[] Feld in AFelder)
+            {
+                if (!Gleich(Feld[1], Feld[2])) { return false; }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Tabelle der Zeilen Wert / Outlook / Quavilio (Spalten Wert, Outlook, Quavilio).
+        /// </summary>
+        public static DataTable Tabelle(string[][] AFelder)
+        {
+            DataTable Result = new DataTable();
+            Result.Columns.Add("Wert");
+            Result.Columns.Add("Outlook");
+            Result.Columns.Add("Quavilio");
+            foreach (string[] Feld in AFelder)
+            {
+                Result.Rows.Add(Feld);
+            }
+            return Result;
         }
     }
 }

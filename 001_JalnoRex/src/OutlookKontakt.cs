@@ -132,11 +132,7 @@ namespace JalnoRex
         {
             if (AOutlook == null || AQuavilio == null) { return false; }
 
-            foreach (string[] Feld in AOutlook.Felder(AQuavilio))
-            {
-                if (!OutlookObjektVergleich.Gleich(Feld[1], Feld[2])) { return false; }
-            }
-            return true;
+            return OutlookObjektVergleich.AlleGleich(AOutlook.Felder(AQuavilio));
         }
 
         /// <summary>
@@ -156,15 +152,7 @@ namespace JalnoRex
         /// </summary>
         public DataTable Gegenueberstellen(Kontakt AKontakt)
         {
-            DataTable Result = new DataTable();
-            Result.Columns.Add("Wert");
-            Result.Columns.Add("Outlook");
-            Result.Columns.Add("Quavilio");
-            foreach (string[] Feld in Felder(AKontakt))
-            {
-                Result.Rows.Add(Feld);
-            }
-            return Result;
+            return OutlookObjektVergleich.Tabelle(Felder(AKontakt));
         }
     }
 }

@@ -115,11 +115,7 @@ namespace JalnoRex
         {
             if (AOutlook == null || AQuavilio == null) { return false; }
 
-            foreach (string[] Feld in AOutlook.Felder(AQuavilio))
-            {
-                if (!OutlookObjektVergleich.Gleich(Feld[1], Feld[2])) { return false; }
-            }
-            return true;
+            return OutlookObjektVergleich.AlleGleich(AOutlook.Felder(AQuavilio));
         }
 
         /// <summary>
@@ -145,15 +141,7 @@ namespace JalnoRex
         /// </summary>
         public DataTable Gegenueberstellen(Termin ATermin)
         {
-            DataTable Result = new DataTable();
-            Result.Columns.Add("Wert");
-            Result.Columns.Add("Outlook");
-            Result.Columns.Add("Quavilio");
-            foreach (string[] Feld in Felder(ATermin))
-            {
-                Result.Rows.Add(Feld);
-            }
-            return Result;
+            return OutlookObjektVergleich.Tabelle(Felder(ATermin));
         }
     }
 }
