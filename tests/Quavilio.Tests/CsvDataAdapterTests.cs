@@ -77,6 +77,7 @@ namespace Quavilio.Tests
 				var schema = Assert.Throws<AdapterException>(() => Fill(new CsvDataAdapter(), "A;B\n1;2;3", Encoding.UTF8));
 				Assert.Equal(ExceptionType.ReadSchema, schema.Type);
 				Assert.Contains("Zeile 1", schema.Message);
+				Assert.Equal(ExceptionType.ReadSchema, ((AdapterException)reported).Type);
 			}
 			finally
 			{

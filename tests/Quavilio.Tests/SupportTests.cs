@@ -64,6 +64,9 @@ namespace Quavilio.Tests
 
 			var cipher = SimpleCryptoService.EncryptBytes(Encoding.UTF8.GetBytes("Hallo Welt"), "geheim12");
 			Assert.Equal("Hallo Welt", Encoding.UTF8.GetString(SimpleCryptoService.DecryptBytes(cipher, "geheim12")));
+			// any bytes come back unchanged, not only valid UTF-8
+			var bytes = new byte[] { 0x00, 0xFF, 0xFE, 0x80, 0x81, 0xC3, 0x28, 0x01, 0x02, 0x03 };
+			Assert.Equal(bytes, SimpleCryptoService.DecryptBytes(SimpleCryptoService.EncryptBytes(bytes, "geheim12"), "geheim12"));
 		}
 
 		[Fact]

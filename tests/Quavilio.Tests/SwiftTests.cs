@@ -118,6 +118,9 @@ namespace Quavilio.Tests
 			Assert.Equal(new object[] { 3m, "MORE", "1234567" }, a);
 			var b1 = SwiftFieldMapper.Map(":35B:ISIN DE0005140008 DEUTSCHE BANK AG:", settings.Sections[1].ChildSections[0]);
 			Assert.Equal(new object[] { "DE0005140008", "DEUTSCHE BANK AG" }, b1);
+			// the name on its own line carries no line break
+			Assert.Equal(new object[] { "DE0005140008", "DEUTSCHE BANK AG NA O.N." },
+				SwiftFieldMapper.Map(":35B:ISIN DE0005140008\r\nDEUTSCHE BANK AG NA O.N.\r\n:16R:FIA", settings.Sections[1].ChildSections[0]));
 			// a value that does not convert stays in its place as null
 			Assert.Equal(new object[] { null, "ONLY", "1" }, SwiftFieldMapper.Map(":28E:X/ONLY:97A::SAFE//1/2/3/1:", settings.Sections[0]));
 			Assert.Throws<NotSupportedException>(() => SwiftSettings.CreateSwiftSettings(940));

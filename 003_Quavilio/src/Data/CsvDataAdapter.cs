@@ -259,7 +259,7 @@ namespace Quavilio.Data {
 					table.Rows.Add(newRow.ToArray());
 				} catch {
 					string msg = "Fehler: Datensatz konnte nicht gelesen werden\n\nInkonsistentes Tabellenschema entdeckt.\nAnzahl der Zellen stimmt nicht mit Tabellenschema überein.\n\nFehler in Zeile " + record + "\nLesevorgang wurde abgebrochen!";
-                    OnError(this, new ErrorEventArgs(new AdapterException(msg, ExceptionType.ReadEmptyString)));
+                    OnError(this, new ErrorEventArgs(new AdapterException(msg, ExceptionType.ReadSchema)));
                     throw new AdapterException(msg, ExceptionType.ReadSchema);
 				}
 				//ne Zeile lesen

@@ -60,7 +60,7 @@ namespace Quavilio.Data
                 // Add the fields to the section.
                 sectionB1.Fields.Add(new SwiftField("ISIN", @":35B:\s*ISIN\s(.*?)\s.*?:", typeof(string), "Wertpapierkennummer"));
                 // The name is the text after the ISIN code up to the next colon.
-                sectionB1.Fields.Add(new SwiftField("Bezeichnung", @":35B:\s*ISIN\s+.*?\s+(.*?):", typeof(string), "Wertpapierbezeichnung"));
+                sectionB1.Fields.Add(new SwiftField("Bezeichnung", @":35B:\s*ISIN\s+.*?\s+(.*?)\s*:", typeof(string), "Wertpapierbezeichnung"));
 
                 // Add the sub-section to it's parent section
                 b1sections.Add(sectionB1);

@@ -68,10 +68,7 @@ namespace Quavilio.Support
 			var decStream = new CryptoStream(msCrypt, desDecrypt, CryptoStreamMode.Read);
 
 			MemoryStream ecStream = new MemoryStream();
-			StreamWriter swDecrypt = new StreamWriter(ecStream);
-			swDecrypt.Write(new StreamReader(decStream).ReadToEnd());
-			swDecrypt.Flush();
-			swDecrypt.Close();
+			decStream.CopyTo(ecStream);
 
 			return ecStream.ToArray();
 		}
