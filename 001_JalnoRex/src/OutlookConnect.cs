@@ -619,8 +619,8 @@ namespace JalnoRex {
             if(KontaktWorker.IsBusy) KontaktWorker.CancelAsync();
             if(TerminWorker.IsBusy) TerminWorker.CancelAsync();
 
-            while(KontaktWorker.IsBusy) Thread.Sleep(50);
-            while(TerminWorker.IsBusy) Thread.Sleep(50);
+            while(KontaktWorker.IsBusy) { SWin.Application.DoEvents(); Thread.Sleep(50); }
+            while(TerminWorker.IsBusy) { SWin.Application.DoEvents(); Thread.Sleep(50); }
 
             FAppointmentWorker.Dispose();
             FContactWorker.Dispose();
