@@ -66,12 +66,9 @@ namespace JalnoRex
 			// category weight.
 			KategorieGesamtWichtung = 0;
 			
-			foreach (KeyValuePair<int, int> pair in WichtungKategorien)
+			foreach (int FKat in new HashSet<int>(KategorieZuordnung.Values))
 			{
-				if (KategorieZuordnung.Values.Contains(pair.Key))
-				{
-					KategorieGesamtWichtung += pair.Value;
-				}
+				KategorieGesamtWichtung += KategorieWichtungBestimmen(FKat);
 			}
         }
 
@@ -132,7 +129,7 @@ namespace JalnoRex
             double FFortschritt = 0;
             foreach (KeyValuePair<int, int[]> FKategorieWert in FKategorieWerte)
             {
-                FFortschritt += ((double)FKategorieWert.Value[1] / (double)FKategorieWert.Value[0] * WichtungKategorien[FKategorieWert.Key]);
+                FFortschritt += ((double)FKategorieWert.Value[1] / (double)FKategorieWert.Value[0] * KategorieWichtungBestimmen(FKategorieWert.Key));
             }
 
             // Convert.ToInt32 rounds half to even, so 12.5 becomes 12.
