@@ -227,11 +227,11 @@ namespace JalnoRex
         }
 
         /// <summary>
-        /// Base hash code, so intervals that are equal by value may still hash differently.
+        /// Hash code built from type and duration, so intervals that are equal by value hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ((int)Type * 397) ^ Duration;
         }
     }
 }
