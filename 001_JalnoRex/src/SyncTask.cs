@@ -471,6 +471,7 @@ namespace JalnoRex
                 catch (ConfigurationErrorsException e)
                 {
                     OnThreadException(e);
+                    CancelAsync();
                 }
                 catch (SoapException e)
                 {
