@@ -352,10 +352,11 @@ namespace JalnoRex
                         }
                         break;
                     case Zustand.SyncTaskStoppen:
-                        // After asking the task to cancel, the worker goes back to waiting, so it
-                        // finishes only once the task thread has ended.
+                        // After asking the task to cancel, the worker waits for the task thread to
+                        // end and only then finishes.
                         Task.CancelAsync();
-                        Current = Zustand.AufSyncTaskWarten;
+                        TaskThread.Join();
+                        beenden = true;
                         break;
                     case Zustand.ProfilKonfigurieren:
                         OnProfilKonfigurieren(new DataCancelEventArgs<string>(profil.Name));
