@@ -111,14 +111,14 @@ namespace JalnoRex
                     A vQuavilioObjekt = vKVP.Value;
                     // Statically and dynamically matched pairs whose Quavilio side is marked
                     // deleted are added with their partner.
-                    if (vQuavilioObjekt.Geloescht)
+                    if (vQuavilioObjekt.Geloescht && !Ergebnis.ContainsKey(vKVP.Key))
                         Ergebnis.Add(vKVP);
                 }
 
                 foreach (KeyValuePair<O, A> vKVP in ZuordnungDynamisch)
                 {
                     A vQuavilioObjekt = vKVP.Value;
-                    if (vQuavilioObjekt.Geloescht)
+                    if (vQuavilioObjekt.Geloescht && !Ergebnis.ContainsKey(vKVP.Key))
                         Ergebnis.Add(vKVP);
                 }
 
@@ -850,6 +850,7 @@ namespace JalnoRex
             if (vIndex > -1)
             {
                 VeraenderteObjekteOutlook.Remove(AOutlookObjekt);
+                NeueObjekteOutlook.Remove(AOutlookObjekt);
 
                 // Falls das Objekt zugeordnet ist, muss der Avarioteilnehmer wieder als "neu" in Outlook gekennzeichnet werden.
                 A vObjektQuavilio;
