@@ -328,7 +328,7 @@ namespace Quavilio.Mail
         {
             var result = new MailMessage
             {
-                Priority = (MailPriority)Enum.Parse(typeof(MailPriority), mail.GetHeaderField("X-Priority"), true),
+                Priority = ParsePriority(mail.GetHeaderField("X-Priority")),
                 IsBodyHtml = mail.HasHtmlBody(),
                 From = new MailAddress(mail.From),
             };
@@ -350,6 +350,31 @@ namespace Quavilio.Mail
             }
 
             return result;
+        }
+
+        static MailPriority ParsePriority(string value)
+        {
+            if (string.IsNullOrEmpty(value))
+                return MailPriority.Normal;
+
+            value = value.Trim();
+            if (value.Length > 0 && char.IsDigit(value[0]))
+            {
+                if (value[0] == '1' || value[0] == '2')
+                    return MailPriority.High;
+                if (value[0] == '4' || value[0] == '5')
+                    return MailPriority.Low;
+                return MailPriority.Normal;
+            }
+
+            try
+            {
+                return (MailPriority)Enum.Parse(typeof(MailPriority), value, true);
+            }
+            catch (ArgumentException)
+            {
+                return MailPriority.Normal;
+            }
         }
 
         static void CopyAddresses(Chilkat.Email source, MailMessage dest)
