@@ -312,11 +312,12 @@ namespace Quavilio.Support.CodeDomExpressionParser
                     return new Token(s, TokenType.Operator, TokenPriority.PlusMinus);
                 case ('-'):
                     MoveNext();
-                    // _prevToken is still the token before the '-'. After a value or ')', '-' is
+                    // _prevToken is still the token before the '-'. After a value, ')' or ']', '-' is
                     // binary, as in a-1. Otherwise it is unary, as in -1 or (-1.
                     if (_prevToken.Type == TokenType.Primitive ||
                         _prevToken.Type == TokenType.Identifier ||
-                        _prevToken.Type == TokenType.CloseParens)
+                        _prevToken.Type == TokenType.CloseParens ||
+                        _prevToken.Type == TokenType.CloseBracket)
                         return new Token(s, TokenType.Operator, TokenPriority.PlusMinus);
                     else
                         return new Token(s, TokenType.Operator, TokenPriority.UnaryMinus);
