@@ -59,7 +59,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsMaster(string number) {
-            string checkstr = number.Substring(0, 2);
+            string checkstr = number.Length >= 2 ? number.Substring(0, 2) : "";
 
             // Länge 16, fängt mit 51-55 an
             if (number.Length == 16) {
@@ -77,7 +77,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsDinersClub(string number) {
-            string checkstr = number.Substring(0, 2);
+            string checkstr = number.Length >= 2 ? number.Substring(0, 2) : "";
 
             // Länge 14, fängt mit 30, 36, oder 38 an.
             if (number.Length == 14) {
@@ -95,7 +95,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsAmericanExpress(string number) {
-            string checkstr = number.Substring(0, 2);
+            string checkstr = number.Length >= 2 ? number.Substring(0, 2) : "";
 
             // Länge 15, fängt mit 34 or 37 an.
             if (number.Length == 15) {
@@ -113,7 +113,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsDiscover(string number) {
-            string checkstr = number.Substring(0, 4);
+            string checkstr = number.Length >= 4 ? number.Substring(0, 4) : "";
 
             // Länge 16, fängt mit 6011 an.
             return ((number.Length == 16) && (checkstr == "6011") && (LuhnTest(number)));
@@ -125,7 +125,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsEnRoute(string number) {
-            string checkstr = number.Substring(0, 4);
+            string checkstr = number.Length >= 4 ? number.Substring(0, 4) : "";
 
             // Länge 15, fängt mit 2014 oder 2149 an.
             if (number.Length == 15) {
@@ -143,7 +143,7 @@ namespace Quavilio.Support {
         /// <param name="number">Die Kreditartenummer als String</param>
         /// <returns>bool</returns>
         public static bool IsJCB(string number) {
-            string checkstr = number.Substring(0, 4);
+            string checkstr = number.Length >= 4 ? number.Substring(0, 4) : "";
 
             // Länge 16, fängt mit 3088 oder 3096 oder 3112 oder 3158 oder 3337 oder 3528 an.
             if (number.Length == 16) {
