@@ -180,10 +180,7 @@ namespace Quavilio.Support {
 		}
 
 		public override int GetHashCode() {
-			int major = this.Major << 24 + this.Minor << 16 + this.Release;
-			int? build = this.Build + 8;
-			int? result = major << build;
-			return result.HasValue ? result.Value : 0;
+			return this.Major << 24 + this.Minor << 16 + this.Release;
 		}
 
 		public override string ToString() {
