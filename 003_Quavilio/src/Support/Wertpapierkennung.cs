@@ -227,12 +227,8 @@ namespace Quavilio.Support
 
 		public override int GetHashCode()
 		{
-			if (this.Isin != null)
-			{
-				return this.Isin.GetHashCode();
-			}
-
-			return this.Wkn.GetHashCode();
+			// Equals matches on ISIN or on WKN, so only a shared value keeps equal objects in one bucket.
+			return 0;
 		}
 
 		public override bool Equals(object obj)
