@@ -39,6 +39,11 @@ namespace Quavilio.Tests
 			Assert.Null(byWkn.Isin);
 			Assert.Equal("WKN 514000", byWkn.ToString());
 			Assert.False(WknIsin.TryParse("", out byWkn));
+			// equal by WKN although only one has an ISIN, so both hash alike
+			var wknOnly = WknIsin.Parse("514000");
+			var both = new WknIsin(wknOnly.Wkn, byIsin.Isin);
+			Assert.Equal(both, wknOnly);
+			Assert.Equal(both.GetHashCode(), wknOnly.GetHashCode());
 		}
 
 		[Fact]
@@ -55,6 +60,9 @@ namespace Quavilio.Tests
 			Assert.True(Creditcard.IsDinersClub("30569309025904"));
 			Assert.True(Creditcard.IsJCB("3528000000000007"));
 			Assert.True(Creditcard.IsEnRoute("201400000000009"));
+			// partial input is no card of any kind
+			foreach (Func<string, bool> isType in new Func<string, bool>[] { Creditcard.IsMaster, Creditcard.IsDinersClub, Creditcard.IsAmericanExpress, Creditcard.IsDiscover, Creditcard.IsEnRoute, Creditcard.IsJCB })
+				Assert.False(isType("3"));
 		}
 	}
 }

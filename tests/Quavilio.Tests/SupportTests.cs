@@ -50,6 +50,11 @@ namespace Quavilio.Tests
 			Assert.Equal(3L, tokens[16].ParsedObject);
 			Assert.Equal(TokenType.CloseBracket, tokens[17].Type);
 			Assert.Throws<ArgumentException>(() => new Tokenizer("12ab").GetNextToken());
+			// after an indexed element a minus subtracts
+			var indexed = new Tokenizer("f[3]-1");
+			for (int i = 0; i < 4; i++)
+				indexed.GetNextToken();
+			Assert.Equal(TokenPriority.PlusMinus, indexed.GetNextToken().Priority);
 		}
 
 		[Fact]
@@ -118,6 +123,9 @@ namespace Quavilio.Tests
 			Assert.True(QuavilioVersion.Parse("1.2.10") > QuavilioVersion.Parse("1.2.9.99"));
 			Assert.True(QuavilioVersion.Parse("1.2.3.4") < QuavilioVersion.Parse("1.2.3.5"));
 			Assert.True(QuavilioVersion.Parse("1.2.3.4.7") == QuavilioVersion.Parse("1.2.3.4.8"));
+			// a version without build equals one with a build, and hashes alike
+			Assert.Equal(QuavilioVersion.Parse("1.8.16"), QuavilioVersion.Parse("1.8.16.4"));
+			Assert.Equal(QuavilioVersion.Parse("1.8.16").GetHashCode(), QuavilioVersion.Parse("1.8.16.4").GetHashCode());
 			Assert.Throws<FormatException>(() => QuavilioVersion.Parse("1.x"));
 		}
 

@@ -131,6 +131,29 @@ namespace JalnoRex.Tests.Auto
             Assert.Equal(0, QueueAuto.Count);
         }
 
+        /// <summary>As when the main window closes during a sync: the manager stops the run and ends.</summary>
+        [Fact]
+        public void BeendenWaehrendEinesLaufsEndetDenManager()
+        {
+            typeof(ConnectionState).GetField("FNetworkConnectionAvailable", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
+            ManualResetEvent Gestartet = new ManualResetEvent(false), Weiter = new ManualResetEvent(false);
+            SyncTaskManager TaskManager = (SyncTaskManager)Activator.CreateInstance(typeof(SyncTaskManager), true);
+            // The run waits in its first progress report until the manager cancels it.
+            TaskManager.SyncTaskStarten += (s, e) => {
+                e.Cancel = false;
+                e.Data.GlobalProgressChanged += (t, a) => Weiter.WaitOne();
+                e.Data.ProgressChanged += (t, a) => Weiter.Set();
+            };
+            TaskManager.SyncTaskGestartet += (s, e) => Gestartet.Set();
+            TaskManager.Queue = new SyncQueueManager();
+            TaskManager.QueueAuto = new SyncQueueManager();
+            TaskManager.Queue.Enqueue(new ProfilEinstellung("Beenden"));
+            Assert.True(Gestartet.WaitOne(20000));
+
+            TaskManager.CancelAsync();
+            Assert.True(SpinWait.SpinUntil(() => !TaskManager.IsAlive, 30000), "Der Manager endet nicht.");
+        }
+
         [Fact]
         public void AutoStartSchreibtUndEntferntRunWert()
         {

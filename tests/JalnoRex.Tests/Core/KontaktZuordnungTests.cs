@@ -60,5 +60,30 @@ namespace JalnoRex.Tests.Core
             Assert.Equal(SyncAktion.KonfliktUeberschreibenOutlook, Aktionen["OhneID"]);
             Assert.Equal(OhneID.ID, Unverknuepft.ID);
         }
+
+        /// <summary>
+        /// As after a multiple assignment: the candidates not chosen are deleted, a new one and one
+        /// matched both by ID and by the user to a contact deleted on the server.
+        /// </summary>
+        [Fact]
+        public void GeloeschteKontakteWerdenNurInOutlookGeloescht()
+        {
+            Program.Config = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+            Kontakt Geloescht = new Kontakt { ID = Guid.NewGuid(), Nachname = "Geloescht", GeaendertAm = Alt, Telefon = "1", Geloescht = true };
+            OutlookKontakt Neu = new OutlookKontakt("ENeu") { Nachname = "Neu", Telefon = "1" }, Doppelt = Outlook(Geloescht, Alt, false);
+
+            KontaktZuordnung Zuordnung = new KontaktZuordnung();
+            Zuordnung.Add(new List<OutlookKontakt> { Neu, Doppelt });
+            Zuordnung.Add(Geloescht);
+            RunWorkerCompletedEventArgs e;
+            Warten(h => Zuordnung.ZuordnungAbgeschlossen += h, Zuordnung.ZuordnenAsync, out e);
+            Zuordnung.ZuordnenDynamisch(Doppelt, Geloescht);
+            Zuordnung.Delete(Neu);
+            Zuordnung.Delete(Doppelt);
+            Warten(h => Zuordnung.AktionenAbgeschlossen += h, Zuordnung.ObjektAktionenAsync, out e);
+
+            Assert.Null(e.Error);
+            Assert.Equal(new[] { "ENeu:Loeschen", "EGeloescht:Loeschen" }, ((IList<KontaktAktion>)e.Result).Select(a => a.KontaktOutlook.EntryID + ":" + a.Aktion));
+        }
     }
 }
