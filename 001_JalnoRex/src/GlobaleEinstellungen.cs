@@ -327,13 +327,13 @@ namespace JalnoRex
 			{
 				try
 				{
-					KeyValueConfigurationElement LAutoStart = Conf.AppSettings.Settings["AutoSync"];
-					if ( LAutoStart == null ) {
+					KeyValueConfigurationElement LAutoSync = Conf.AppSettings.Settings["AutoSync"];
+					if ( LAutoSync == null ) {
 						// Same defaults as AppAutoStart: a missing key gives true, an unparseable
 						// value gives false.
 						return true;
 					}
-					object LValue = LAutoStart.Value;
+					object LValue = LAutoSync.Value;
 					if ( LValue == null ) {
 						return true;
 					}
@@ -347,14 +347,14 @@ namespace JalnoRex
 
 			set
 			{
-                KeyValueConfigurationElement LAutoStart = Conf.AppSettings.Settings["AutoSync"];
-                if (LAutoStart == null)
+                KeyValueConfigurationElement LAutoSync = Conf.AppSettings.Settings["AutoSync"];
+                if (LAutoSync == null)
                 {
                     Conf.AppSettings.Settings.Add("AutoSync", value.ToString());
                 }
                 else
                 {
-                    LAutoStart.Value = value.ToString();
+                    LAutoSync.Value = value.ToString();
                 }
 			}
 		}

@@ -299,10 +299,10 @@ namespace JalnoRex {
                     // gives 300 / 8 = 37.
                     KontaktWorker.ReportProgress(FCounter * 100 / FCount);
                     OutlookKontaktCom FKontakt = new OutlookKontaktCom(FContactItem);
-                    OutlookKontakt FKontaktUpcast = FKontakt.ToOutlookKontakt();
+                    OutlookKontakt FKontaktKopie = FKontakt.ToOutlookKontakt();
                     // Only contacts that pass KontaktFiltern are returned. The progress count
                     // still includes the ones that are dropped.
-                    if(KontaktFiltern(FKontaktUpcast)) FKontaktList.Add(FKontaktUpcast);
+                    if(KontaktFiltern(FKontaktKopie)) FKontaktList.Add(FKontaktKopie);
                     FContactItem = FContactItems.GetNext() as OL.ContactItem;
                 }
             } catch(InvalidCastException) {

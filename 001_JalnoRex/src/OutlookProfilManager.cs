@@ -75,18 +75,18 @@ namespace JalnoRex {
         public IList<String> CleanUp(IList<String> Profile) {
             IList<String> FClearList = new List<String>();
             Mutex.WaitOne();
-            Boolean FeundIt;
+            Boolean FFoundIt;
             // Names of saved profiles that are no longer present are collected first and removed
             // afterwards. Removing them during enumeration would throw.
             foreach(KeyValuePair<String, ProfilEinstellung> FSaveProfil in ProfilListe) {
-                FeundIt = false;
+                FFoundIt = false;
                 foreach(String FRealProfile in Profile) {
                     if(FRealProfile == FSaveProfil.Key) {
-                        FeundIt = true;
+                        FFoundIt = true;
                         break;
                     }
                 }
-                if(!FeundIt) FClearList.Add(FSaveProfil.Key);
+                if(!FFoundIt) FClearList.Add(FSaveProfil.Key);
             }
 
             foreach(String FKeyToClear in FClearList) {

@@ -69,14 +69,14 @@ namespace JalnoRex
             {
                 DateTime FNow = DateTime.Now;
                 // Day of week shifted so Monday is 0 and Sunday 6.
-                int FMontagDatum = (Convert.ToInt32(FNow.DayOfWeek) + 6) % 7;
+                int FHeuteTagesZahl = (Convert.ToInt32(FNow.DayOfWeek) + 6) % 7;
                 int FDateTagesZahl = (Convert.ToInt32(ADate.DayOfWeek) + 6) % 7;
                 int FDateTagesAbstand = Convert.ToInt32((FNow.Date - ADate.Date).TotalDays);
 
                 // Due when the last sync fell on a later weekday than today (so before this week's
                 // Monday), or at least 7 days ago; e.g. last sync Friday, now Tuesday gives 1 < 4,
                 // due.
-                return (FMontagDatum < FDateTagesZahl) || (FDateTagesAbstand >= 7);
+                return (FHeuteTagesZahl < FDateTagesZahl) || (FDateTagesAbstand >= 7);
             }
             else
             {

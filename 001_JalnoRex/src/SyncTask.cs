@@ -48,14 +48,14 @@ namespace JalnoRex
 
         private bool FKontaktzuordnungInitialisiert;
         private bool FTerminzuordnungInitialisiert;
-        private bool FTermineAbgerufen;
-        private bool FKontakteAbgerufen;
+        private bool FTerminlisteAbgerufen;
+        private bool FKontaktlisteAbgerufen;
 
-        private bool KontaktlisteAbgerufen { get { return FKontakteAbgerufen; } set { FKontakteAbgerufen = value; } }
-        private bool TerminlisteAbgerufen { get { return FTermineAbgerufen; } set { FTermineAbgerufen = value; } }
+        private bool KontaktlisteAbgerufen { get { return FKontaktlisteAbgerufen; } set { FKontaktlisteAbgerufen = value; } }
+        private bool TerminlisteAbgerufen { get { return FTerminlisteAbgerufen; } set { FTerminlisteAbgerufen = value; } }
 
-        private int FAnzahlTermineOffen;
-        private int FAnzahlKontakteOffen;
+        private int FAnzahlTermineGesamt;
+        private int FAnzahlKontakteGesamt;
         private int FAnzahlTermineFertig;
         private int FAnzahlKontakteFertig;
         private int FAnzahlSyncObjekteFertig;
@@ -106,16 +106,16 @@ namespace JalnoRex
         private ProfilEinstellung FProfil;
         private ProfilEinstellung Profil { get { return FProfil; } }
 
-        private QuavilioSyncService.SyncService FAss;
-        private QuavilioSyncService.SyncService Sync { get { return FAss; } set { FAss = value; } }
+        private QuavilioSyncService.SyncService FSync;
+        private QuavilioSyncService.SyncService Sync { get { return FSync; } set { FSync = value; } }
 
         private Erfolgsportal.Authservice.SyncronisationBinding FSyncBindingService;
         private Erfolgsportal.Authservice.SyncronisationBinding SyncBindingService { get { return FSyncBindingService; } set { FSyncBindingService = value; } }
 
         private Zustand Current { get { return FCurrent; } set { FCurrent = value; } }
 
-        private int AnzahlKontakteGesamt { get { return FAnzahlKontakteOffen; } set { FAnzahlKontakteOffen = value; } }
-        private int AnzahlTermineGesamt { get { return FAnzahlTermineOffen; } set { FAnzahlTermineOffen = value; } }
+        private int AnzahlKontakteGesamt { get { return FAnzahlKontakteGesamt; } set { FAnzahlKontakteGesamt = value; } }
+        private int AnzahlTermineGesamt { get { return FAnzahlTermineGesamt; } set { FAnzahlTermineGesamt = value; } }
         private int AnzahlKontakteFertig { get { return FAnzahlKontakteFertig; } set { FAnzahlKontakteFertig = value; } }
         private int AnzahlTermineFertig { get { return FAnzahlTermineFertig; } set { FAnzahlTermineFertig = value; } }
         private int AnzahlSyncObjekteFertig { get { return FAnzahlSyncObjekteFertig; } set { FAnzahlSyncObjekteFertig = value; } }
@@ -743,10 +743,10 @@ namespace JalnoRex
             OnFortschritt(0, "Outlook Kontakte verarbeiten");
             // Progress is reported about 20 times. For 1000 items that is every 50 items. With
             // fewer than 20 items it is reported for every item.
-            int SchritteGesamt = Math.Max(OutlookKontakte.Count / 20, 1);
+            int Schrittweite = Math.Max(OutlookKontakte.Count / 20, 1);
             for (int i = 0; i < OutlookKontakte.Count && !CancellationPending; i++)
             {
-                if (i % SchritteGesamt == 0)
+                if (i % Schrittweite == 0)
                     OnFortschritt((i * 100) / OutlookKontakte.Count, null);
 
                 bool Privat = OutlookKontakte[i].Privat;
@@ -1067,10 +1067,10 @@ namespace JalnoRex
             }
 
             OnFortschritt(0, "Outlook Termine verarbeiten");
-            int SchritteGesamt = Math.Max(OutlookTermine.Count / 20, 1);
+            int Schrittweite = Math.Max(OutlookTermine.Count / 20, 1);
             for (int i = 0; i < OutlookTermine.Count && !CancellationPending; i++)
             {
-                if (i % SchritteGesamt == 0)
+                if (i % Schrittweite == 0)
                     OnFortschritt((i * 100) / OutlookTermine.Count, null);
 
                 bool Privat = OutlookTermine[i].Privat;

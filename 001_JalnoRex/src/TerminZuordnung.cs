@@ -301,7 +301,7 @@ namespace JalnoRex
             }
     
             IList<TerminAktion> Aktionen = new List<TerminAktion>();
-            SyncAktion ABearbeiteteObjekteKonflikt;
+            SyncAktion KonfliktAktion;
             foreach (KeyValuePair<OutlookTermin, Termin> P in this.AsynchroneObjekte)
             {
                 if (AktionenWorker.CancellationPending)
@@ -315,13 +315,13 @@ namespace JalnoRex
                     // On a conflict, the side set as SyncMaster overwrites the other one.
                     if (GlobaleEinstellungen.GetInstance().SyncMaster == GlobaleEinstellungen.Master.Outlook)
                     {
-                        ABearbeiteteObjekteKonflikt = SyncAktion.KonfliktUeberschreibenQuavilio;
+                        KonfliktAktion = SyncAktion.KonfliktUeberschreibenQuavilio;
                     }
                     else
                     {
-                        ABearbeiteteObjekteKonflikt = SyncAktion.KonfliktUeberschreibenOutlook;
+                        KonfliktAktion = SyncAktion.KonfliktUeberschreibenOutlook;
                     }
-                    Aktionen.Add(new TerminAktion(P.Key, P.Value, ABearbeiteteObjekteKonflikt));
+                    Aktionen.Add(new TerminAktion(P.Key, P.Value, KonfliktAktion));
                 }
             }
             AktionenWorker.ReportProgress(17);

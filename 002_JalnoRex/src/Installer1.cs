@@ -45,12 +45,12 @@ namespace JalnoRex {
 			if (!String.IsNullOrEmpty(quavilioCrmUrl)) {
 
 				// Any version other than "64" selects the 32-bit program.
-				var configFile = version.Equals("64") ? Path.Combine(targetDir, "Quavilio.JalnoRex64.exe") : Path.Combine(targetDir, "Quavilio.JalnoRex.exe");
+				var programFile = version.Equals("64") ? Path.Combine(targetDir, "Quavilio.JalnoRex64.exe") : Path.Combine(targetDir, "Quavilio.JalnoRex.exe");
 				System.Configuration.Configuration config;
-				if (File.Exists(configFile)) {
+				if (File.Exists(programFile)) {
 					 // The executable's path is given, not the .config file; its configuration
 					 // file is opened.
-					 config = System.Configuration.ConfigurationManager.OpenExeConfiguration(configFile);
+					 config = System.Configuration.ConfigurationManager.OpenExeConfiguration(programFile);
 				} else {
 					// Throwing here fails the install.
 					throw new Exception("Programmdatei nicht vorhanden!");

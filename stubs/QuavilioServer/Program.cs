@@ -25,9 +25,9 @@ namespace QuavilioServer
 			// ASP.NET looks for the service classes in bin/ of the application directory.
 			string web = Path.Combine(basis, "web");
 			Directory.CreateDirectory(Path.Combine(web, "bin"));
-			foreach (string datei2 in Directory.GetFiles(basis))
-				if (datei2.EndsWith(".dll") || datei2.EndsWith(".exe"))
-					File.Copy(datei2, Path.Combine(Path.Combine(web, "bin"), Path.GetFileName(datei2)), true);
+			foreach (string quelle in Directory.GetFiles(basis))
+				if (quelle.EndsWith(".dll") || quelle.EndsWith(".exe"))
+					File.Copy(quelle, Path.Combine(Path.Combine(web, "bin"), Path.GetFileName(quelle)), true);
 
 			Host host = (Host)ApplicationHost.CreateApplicationHost(typeof(Host), "/", web);
 			host.Starten(port, Path.GetFullPath(datei));

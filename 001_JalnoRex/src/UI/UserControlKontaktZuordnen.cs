@@ -12,7 +12,7 @@ namespace JalnoRex.UI
 	internal partial class UserControlKontaktZuordnen : UserControl
 	{
 		private bool FAuswahlLinks = false;
-		private bool FAsuwahlRechts = false;
+		private bool FAuswahlRechts = false;
 
 		public event EventHandler ClickLinks;
 		public event EventHandler ClickRechts;
@@ -33,10 +33,10 @@ namespace JalnoRex.UI
 
 		public bool AuswahlRechts
 		{
-			get { return this.FAsuwahlRechts; }
+			get { return this.FAuswahlRechts; }
 			set
 			{
-				this.FAsuwahlRechts = value;
+				this.FAuswahlRechts = value;
 				this.buttonRechts.Enabled = value && (this.LinkerKontakt != null);
 			}
 		}

@@ -111,8 +111,8 @@ namespace Quavilio.Support
 		}
 		protected virtual object GetService(Type serviceType)
 		{
-			ISite keSite = this.FSite;
-			return (keSite == null) ? null : keSite.GetService(serviceType);
+			ISite LSite = this.FSite;
+			return (LSite == null) ? null : LSite.GetService(serviceType);
 		}
 	}
 }

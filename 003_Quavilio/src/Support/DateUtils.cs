@@ -58,27 +58,27 @@ namespace Quavilio.Support
 
             int months = 0;
 
-            DateTime minuend = from;
+            DateTime earlier = from;
 
-            DateTime subtrahend = to;
+            DateTime later = to;
 
             if (from == to) return months;
 
             if (from > to)
             {
-                minuend = to;
-                subtrahend = from;
+                earlier = to;
+                later = from;
                 negative = true;
             }
 
             //Monat
-            int monthDifference = subtrahend.Month - minuend.Month;
+            int monthDifference = later.Month - earlier.Month;
 
             //Jahr * 12
-            int yearDifference = (subtrahend.Year - minuend.Year) * 12;
+            int yearDifference = (later.Year - earlier.Year) * 12;
 
-            //Datum im Minuden größer als im Subtrahend? Abzüglich eines Monates
-            int dayDifference = DateTime.DaysInMonth(subtrahend.Year, subtrahend.Month) == subtrahend.Day || subtrahend.Day >= minuend.Day ? 0 : -1;
+            //Tag im früheren Datum größer als im späteren? Abzüglich eines Monates
+            int dayDifference = DateTime.DaysInMonth(later.Year, later.Month) == later.Day || later.Day >= earlier.Day ? 0 : -1;
 
             months = dayDifference + monthDifference + yearDifference;
 

@@ -16,12 +16,12 @@ namespace Quavilio.Support
 
 		public void HandleException(Exception ex)
 		{
-			bool flag = true;
+			bool rethrow = true;
 			try
 			{
 				// The policy returns true when it wants the caller to rethrow; false means the
 				// policy handled the exception.
-				flag = ExceptionPolicy.HandleException(ex, PolicyName);
+				rethrow = ExceptionPolicy.HandleException(ex, PolicyName);
 			}
 			catch (ConfigurationException e)
 			{
@@ -30,16 +30,16 @@ namespace Quavilio.Support
 				// with the original failure kept as the inner exception.
 				throw new System.Configuration.ConfigurationErrorsException(msg, e);
 			}
-			if (flag)
+			if (rethrow)
 				throw ex;
 		}
 
 		public static void HandleException(Exception ex, string policyName, bool silent)
 		{
-			bool flag = true;
+			bool rethrow = true;
 			try
 			{
-				flag = ExceptionPolicy.HandleException(ex, policyName);
+				rethrow = ExceptionPolicy.HandleException(ex, policyName);
 			}
 			catch (ConfigurationException e)
 			{
@@ -47,16 +47,16 @@ namespace Quavilio.Support
 				throw new System.Configuration.ConfigurationErrorsException(msg, e);
 			}
 			// When silent is set, the exception is never rethrown, whatever the policy returns.
-			if (flag && !silent)
+			if (rethrow && !silent)
 			    throw ex;
 		}
 
 		public static void HandleException(Exception ex, string policyName)
 		{
-			bool flag = true;
+			bool rethrow = true;
 			try
 			{
-				flag = ExceptionPolicy.HandleException(ex, policyName);
+				rethrow = ExceptionPolicy.HandleException(ex, policyName);
 			}
 			catch (Exception e)
 			{
@@ -65,7 +65,7 @@ namespace Quavilio.Support
 				string msg = String.Format(MiscResource.Culture, MiscResource.HandleExceptionMessage, policyName);
 				throw new System.Configuration.ConfigurationErrorsException(msg, e);
 			}
-			if (flag)
+			if (rethrow)
 				throw ex;
 		}
 	}

@@ -47,11 +47,11 @@ namespace Quavilio.Support
         {
             // Parse already runs the three-part constructor, so the code is validated twice.
             // Invalid input throws FormatException or ArgumentException from here.
-            Isin code = Isin.Parse(isin);
-            _countrycode = code.Countrycode;
-            _nsin = code.Nsin;
-            _checksum = code.Checksum;
-            _code = code.Code;
+            Isin parsed = Isin.Parse(isin);
+            _countrycode = parsed.Countrycode;
+            _nsin = parsed.Nsin;
+            _checksum = parsed.Checksum;
+            _code = parsed.Code;
         }
         /// <summary>
         /// Initialisiert eine neue Instanz der Klasse. Die Prüfziffer wird hierbei geprüft.
@@ -157,7 +157,7 @@ namespace Quavilio.Support
             // An 11-character input starts with weight 2 on the rightmost character, so the digit
             // to be appended can be computed. A full 12-character code starts with weight 1 on its
             // check digit, and a valid code then returns 0.
-            var type = (isin.Length == 12) ? 1 : 2;
+            var weight = (isin.Length == 12) ? 1 : 2;
             for (var i = isin.Length - 1; i >= 0; i--)
             {
                 var curr = (int) isin[i];
@@ -167,10 +167,10 @@ namespace Quavilio.Support
                 {
                     curr -= 55;
                     // A letter counts as two digits, tens and units, which get opposite weights in
-                    // one step. Two digits flip the alternation twice, which is why type is not
-                    // toggled here. When type is 2 the units digit is doubled; units/5 adds the
+                    // one step. Two digits flip the alternation twice, which is why weight is not
+                    // toggled here. When weight is 2 the units digit is doubled; units/5 adds the
                     // carry of the doubled digit, since 2d - 9 equals 2d + 1 modulo 10.
-                    dad += (3 - type) * (curr / 10) + type * curr + (type - 1) * (curr % 10) / 5;
+                    dad += (3 - weight) * (curr / 10) + weight * curr + (weight - 1) * (curr % 10) / 5;
                 }
                 else
                 {
@@ -178,8 +178,8 @@ namespace Quavilio.Support
                     // A doubled digit of 5 or more has a digit sum of 2d - 9. Modulo 10 that
                     // equals 2d + d/5. For example, 7 gives 14 + 1 = 15, the same last digit as 1
                     // + 4 = 5.
-                    dad += type * curr + (type - 1) * (curr / 5);
-                    type = 3 - type;
+                    dad += weight * curr + (weight - 1) * (curr / 5);
+                    weight = 3 - weight;
                 }
             }
             dad %= 10;

@@ -21,9 +21,9 @@ namespace Quavilio.Support
 
 		public Wkn(string code)
 		{
-			var childResult = Parse(code);
-			_code = childResult.Code;
-			_emittercode = childResult.Emittercode;
+			var parsed = Parse(code);
+			_code = parsed.Code;
+			_emittercode = parsed.Emittercode;
 		}
 
 		Wkn(string code, string emittercode)

@@ -50,7 +50,7 @@ namespace Quavilio.Support.Combinatorial {
             }
 
             int nMaxIndexToSearch = m_arrayIndeces.Length - 1;
-            int not_found = m_nKlass;
+            int pivot = m_nKlass;
 
             // find the longest falling sequence (the base sequence) at the end
             // if the array
@@ -61,7 +61,7 @@ namespace Quavilio.Support.Combinatorial {
             {
                 if(m_arrayIndeces[i] < m_arrayIndeces[i + 1])
                 {
-                    not_found = i;
+                    pivot = i;
                     break;
                 }
             }
@@ -69,10 +69,10 @@ namespace Quavilio.Support.Combinatorial {
             // find a integer in the falling sequence that is grater that the element before
             // the starting index of the base sequence
             int found = nMaxIndexToSearch;
-            // A greater element always exists, because a[not_found + 1] exceeds the pivot.
-            for(i = found; i > not_found; --i)
+            // A greater element always exists, because a[pivot + 1] exceeds the pivot.
+            for(i = found; i > pivot; --i)
             {
-                if(m_arrayIndeces[i] > m_arrayIndeces[not_found])
+                if(m_arrayIndeces[i] > m_arrayIndeces[pivot])
                 {
                     found = i;
                     break;
@@ -80,18 +80,18 @@ namespace Quavilio.Support.Combinatorial {
             }
 
             // End of the orderings, for example after [2,1,0].
-            if(not_found == m_nKlass)
+            if(pivot == m_nKlass)
             {
                 return new int[0];
             }
 
             // change the integers
-            int nTemp = m_arrayIndeces[not_found];
-			m_arrayIndeces[not_found] = m_arrayIndeces[found];
+            int nTemp = m_arrayIndeces[pivot];
+			m_arrayIndeces[pivot] = m_arrayIndeces[found];
 			m_arrayIndeces[found] = nTemp;
 
             // reverse the least significat digits in the falling sequence
-            for(int nLow = not_found+1, nHigh = nMaxIndexToSearch; nLow < nHigh; nLow++, nHigh--)
+            for(int nLow = pivot+1, nHigh = nMaxIndexToSearch; nLow < nHigh; nLow++, nHigh--)
             {
                 nTemp = m_arrayIndeces[nLow];
                 m_arrayIndeces[nLow] = m_arrayIndeces[nHigh];
