@@ -276,7 +276,7 @@ namespace JalnoRex
             // The criterion stores the display name and the member from the same index.
             // SetKriterium may throw ArgumentException before the criterion is added.
             FilterKriterium<T> Puffer = new FilterKriterium<T>();
-            (Puffer as FilterKriterium<T>).SetKriterium(FeldNamen[AIndex], new List<MemberInfo>(Felder.Values)[AIndex], ABedingung, AWert);
+            Puffer.SetKriterium(FeldNamen[AIndex], new List<MemberInfo>(Felder.Values)[AIndex], ABedingung, AWert);
 
             Kriterien.Add(Puffer);
 

@@ -126,7 +126,7 @@ namespace JalnoRex
                     lCounter++;
                     if (lCounter % lSpacer == 0)
                     {
-                        ZuordnungWorker.ReportProgress((int)(5 + lCounter * 45 / ObjekteQuavilio.Count));
+                        ZuordnungWorker.ReportProgress(5 + lCounter * 45 / ObjekteQuavilio.Count);
                     }
                 
                     if (AIndex.TryGetValue(lQuavilioKontakt.ID, out lOutlookKontakt))
@@ -148,7 +148,7 @@ namespace JalnoRex
                 lCounter++;
                 if (lCounter % lSpacer == 0)
                 {
-                    ZuordnungWorker.ReportProgress((int)(50 + lCounter * 25 / NeueObjekteQuavilioLocalCopy.Count));
+                    ZuordnungWorker.ReportProgress(50 + lCounter * 25 / NeueObjekteQuavilioLocalCopy.Count);
                 }
 
                 for (int j = 0; j < NeueObjekteOutlook.Count; j++)
@@ -189,7 +189,7 @@ namespace JalnoRex
                 lCounter++;
                 if (lCounter % lSpacer == 0)
                 {
-                    ZuordnungWorker.ReportProgress((int)(50 + lCounter * 25 / NeueObjekteQuavilioLocalCopy.Count));
+                    ZuordnungWorker.ReportProgress(50 + lCounter * 25 / NeueObjekteQuavilioLocalCopy.Count);
                 }
 
                 OutlookKontakt lZuordnung = null;

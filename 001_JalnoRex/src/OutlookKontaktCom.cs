@@ -606,7 +606,7 @@ namespace JalnoRex
       // properties use the wrapped ContactItem.
       if (AKontakt == null) { throw new ArgumentNullException("AKontakt"); }
       FRedemptionKontakt = RedemptionLoader.new_SafeContactItem();
-      ((Redemption.ISafeContactItem)FRedemptionKontakt).Item = AKontakt;
+      FRedemptionKontakt.Item = AKontakt;
     }
 
     public void DatenZuweisen(OutlookKontakt AKontakt)

@@ -119,7 +119,6 @@ namespace JalnoRex
                 if (!FKategorieWerte.ContainsKey(FKategorie))
                 {
                     FKategorieWerte[FKategorie] = new int[] { 0, 0 };
-                    FKategorieWerte[FKategorie] = new int[] { 0, 0 };
                 }
 
                 FKategorieWerte[FKategorie][0] += (int)Row["Wichtung"];

@@ -292,7 +292,7 @@ namespace JalnoRex.UI {
                 return;
             }
             using (var form = new FormTerminZuordnen()) {
-                form.Zuordnung = e.Data as TerminZuordnung;
+                form.Zuordnung = e.Data;
                 BeforeShowChild();
                 // Closing the assignment dialog without OK cancels the required appointment
                 // assignment.
@@ -309,7 +309,7 @@ namespace JalnoRex.UI {
                 return;
             }
             using(var form = new FormKontaktZuordnen()) {
-                form.Zuordnung = e.Data as KontaktZuordnung;
+                form.Zuordnung = e.Data;
                 BeforeShowChild();
                 if(form.ShowDialog(this) != DialogResult.OK) {
                     e.Cancel = true;

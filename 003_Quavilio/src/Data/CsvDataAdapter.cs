@@ -366,8 +366,7 @@ namespace Quavilio.Data {
 		public static StreamReader MemoryStreamReader(string buffer, Encoding encoding) {
 			byte[] data = encoding.GetBytes(buffer);
 			MemoryStream stream = new MemoryStream(data);
-			StreamReader sr = new StreamReader(stream, encoding);
-			return sr;
+			return new StreamReader(stream, encoding);
 		}
 
 		/// <summary>
@@ -379,8 +378,7 @@ namespace Quavilio.Data {
 		/// <returns>StreamReader auf die geöffnete Datei</returns>
 		/// <exception cref="NullReferenceException">(von StreamReader), die entsprechenden Variablen enthalten eine NULL-Referenz</exception>
 		public static StreamReader FileStreamReader(string fileName, Encoding encoding) {
-			StreamReader sr = new StreamReader(fileName, encoding);
-			return sr;
+			return new StreamReader(fileName, encoding);
 		}
 
 		/// <summary>
@@ -397,8 +395,7 @@ namespace Quavilio.Data {
 		/// (in der method eine FtpResponse-Variable).
 		/// </remarks>
 		public static StreamReader FtpStreamReader(FtpWebResponse response, Encoding encoding) {
-			StreamReader sr = new StreamReader(response.GetResponseStream(), encoding);
-			return sr;
+			return new StreamReader(response.GetResponseStream(), encoding);
 		}
 		#endregion
 

@@ -133,7 +133,7 @@ namespace Quavilio.Data {
         private void InitializeCurrentRow() {
             CurrentRow.Clear();
             for (int i = 0; i < SchemaTable.Rows.Count; i++)
-                CurrentRow.Add((object)null);
+                CurrentRow.Add(null);
         }
 
         /// <summary>

@@ -220,7 +220,7 @@ namespace Quavilio.Support {
 			string tmpStr = string.Empty;
 
 			byte[] barrBytes = System.Text.Encoding.Default.GetBytes(key);
-			barrBytes = (byte[])md5.ComputeHash(barrBytes);
+			barrBytes = md5.ComputeHash(barrBytes);
 
 			for (int i = 0; i < barrBytes.Length; i++) {
 				tmpStr += barrBytes[i].ToString("x2").ToLower();

@@ -105,8 +105,7 @@ namespace Quavilio.Support
 
 		public override bool Equals(object obj)
 		{
-			Wkn childWkn = (Wkn)obj;
-			return Equals(childWkn);
+			return Equals((Wkn)obj);
 		}
 
 		public static bool operator ==(Wkn a, Wkn b)
@@ -233,8 +232,7 @@ namespace Quavilio.Support
 
 		public override bool Equals(object obj)
 		{
-			WknIsin childWkn = (WknIsin)obj;
-			return Equals(childWkn);
+			return Equals((WknIsin)obj);
 		}
 
 		public static bool operator ==(WknIsin a, WknIsin b)

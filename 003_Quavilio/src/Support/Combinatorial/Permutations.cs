@@ -28,7 +28,7 @@ namespace Quavilio.Support.Combinatorial {
         {
             // The base is given a class size of 1. The real size is m_nMaxIndex + 1, and the index
             // arrays are sized to match.
-            m_nKlass = (int)m_nMaxIndex + 1;
+            m_nKlass = m_nMaxIndex + 1;
 
             m_arrayIndeces = new int[m_nKlass];
             m_arrayIndecesDummy = new int[m_nKlass];
