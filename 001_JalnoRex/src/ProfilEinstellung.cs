@@ -61,11 +61,11 @@ namespace JalnoRex
     private long _longLetzteSynchronisierungKontakte;
 
     /// <summary>
-    /// Defaults 30 and 2 are read back through SyncIntervall as IntervalType 2 with duration 30;
-    /// the meaning of 2 depends on the order of SyncInterval.IntervalType.
+    /// Defaults: Daily with duration 30, stored as the number of Daily, which depends on the
+    /// order of SyncInterval.IntervalType.
     /// </summary>
     private int _intervallDauer = 30;
-    private int _intIntervallArt = 2;
+    private int _intIntervallArt = (int)SyncInterval.IntervalType.Daily;
     private bool _automatischSynchronisieren;
     private long _longLetzteAutomatischeSynchronisierung;
 
@@ -430,7 +430,7 @@ namespace JalnoRex
           // Convert.ToInt32 on the enum stores its underlying number; reordering IntervalType
           // members would change how existing stored profiles are read.
           IntIntervallArt = Convert.ToInt32(value.Type);
-          IntervallDauer = Convert.ToInt32(value.Duration);
+          IntervallDauer = value.Duration;
         }
       }
     }

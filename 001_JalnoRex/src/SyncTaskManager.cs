@@ -428,9 +428,9 @@ namespace JalnoRex
         /// </summary>
         void StartTimer()
         {
-            // Sets a one-shot pause of 5 × 60 × 1000 = 300000 ms (five minutes); a period of -1
-            // turns off repetition.
-            WebExceptionTimer.Change(5 * 60 * 1000, -1);
+            // Sets a one-shot pause of 5 × 60 × 1000 = 300000 ms (five minutes); a period of
+            // Timeout.Infinite turns off repetition.
+            WebExceptionTimer.Change(5 * 60 * 1000, Timeout.Infinite);
         }
 
         private void TimerProc(Object Timer)
