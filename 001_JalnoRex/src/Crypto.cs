@@ -71,8 +71,8 @@ namespace JalnoRex
         /// </summary>
         /// <param name="AHexString">der Hex-String</param>
         /// <returns>das erstellte Byte-Array</returns>
-        /// <exception cref="ArgumentNullException">AValue war null</exception>
-        /// <exception cref="ArgumentException">AValue ist kein gültiger Hex-String</exception>
+        /// <exception cref="ArgumentNullException">AHexString war null</exception>
+        /// <exception cref="ArgumentException">AHexString ist kein gültiger Hex-String</exception>
         private static byte[] ToByteArray(string AHexString)
         {
             if (AHexString == null)

@@ -628,8 +628,7 @@ namespace JalnoRex {
             // Outlook is quit only if this instance was the one that started it.
             if(!KeepOutlookProcess) FObjApplication.Quit();
 
-            // Only runtime wrappers of COM objects can be released; a managed stand-in for Outlook
-            // has none.
+            // Only runtime wrappers of COM objects can be released, so other objects are skipped.
             if(FObjAppointmentFolder != null && Marshal.IsComObject(FObjAppointmentFolder)) Marshal.FinalReleaseComObject(FObjAppointmentFolder);
             if(FObjContactFolder != null && Marshal.IsComObject(FObjContactFolder)) Marshal.FinalReleaseComObject(FObjContactFolder);
             if(Marshal.IsComObject(FObjNamespace)) Marshal.FinalReleaseComObject(FObjNamespace);

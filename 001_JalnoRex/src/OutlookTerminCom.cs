@@ -225,9 +225,9 @@ namespace JalnoRex
                 DateTime? Puffer = null;
                 if (value.HasValue)
                 {
-                    // Null clears the field.
                     Puffer = value.Value.ToUniversalTime();
                 }
+                // Null clears the field.
                 RedemptionTermin.Fields[FLAGDUEBY] = Puffer;
             }
         }

@@ -742,7 +742,7 @@ namespace JalnoRex
 
             OnFortschritt(0, "Outlook Kontakte verarbeiten");
             // Progress is reported about 20 times. For 1000 items that is every 50 items. With
-            // fewer than 20 items it is reported for every item.
+            // fewer than 40 items it is reported for every item.
             int Schrittweite = Math.Max(OutlookKontakte.Count / 20, 1);
             for (int i = 0; i < OutlookKontakte.Count && !CancellationPending; i++)
             {

@@ -27,7 +27,7 @@ namespace JalnoRex {
 				key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", Microsoft.Win32.RegistryKeyPermissionCheck.ReadWriteSubTree);
 				if (key != null) {
 					// A missing value makes DeleteValue throw; the empty catch keeps uninstall
-					// from failing over that or a missing key.
+					// from failing over that. A missing key gives null and is skipped above.
 					key.DeleteValue("JalnoRex");
 				}
 			}

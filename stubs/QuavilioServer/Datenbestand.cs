@@ -112,7 +112,7 @@ namespace QuavilioServer
 			return null;
 		}
 
-		/// <summary>Compares times by UTC; an unspecified time counts as local.</summary>
+		/// <summary>The time in UTC; an unspecified time counts as local.</summary>
 		public static DateTime Utc(DateTime ADatum)
 		{
 			return ADatum.Kind == DateTimeKind.Utc ? ADatum : ADatum.ToUniversalTime();

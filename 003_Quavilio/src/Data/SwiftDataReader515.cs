@@ -365,8 +365,8 @@ namespace Quavilio.Data {
             if (CurrentSection == Sections515.D3) {
                 string wertCode = (string)GetValueByRegEx(":19A::([\\w]{4})//\\s*N?\\s*EUR\\s*[\\d,\\,]+", typeof(string));
                 // A leading "N" before the currency marks a negative amount. For example,
-                // ":19A::DEAL//NEUR100,5" stores -100.5 times the converted amount, with the sign
-                // factor set to -1.
+                // ":19A::DEAL//NEUR100,5" stores -100.5, the sign factor -1 times the converted
+                // amount.
                 int faktor = (string)GetValueByRegEx(":19A::[\\w]{4}//\\s*(N?)\\s*EUR\\s*[\\d,\\,]+", typeof(string)) == "N" ? -1 : 1;
                 decimal wert = faktor * (decimal)GetValueByRegEx(":19A::[\\w]{4}//\\s*N?\\s*EUR\\s*([\\d,\\,]+)", typeof(decimal));
                 // DEAL fills Kurswert and SETT fills Gebuehren. Any other amount code is read but
@@ -573,7 +573,7 @@ namespace Quavilio.Data {
 
         /// <summary>
         /// This resolves through the schema's type full name. An unknown column name yields -1 from
-        /// GetOrdinal, and then the string type is used.
+        /// GetOrdinal, and the schema lookup then throws.
         /// </summary>
         private Type GetFieldType(string s) {
             return Type.GetType(GetDataTypeName(GetOrdinal(s)));

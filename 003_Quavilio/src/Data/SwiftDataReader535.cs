@@ -484,7 +484,7 @@ namespace Quavilio.Data
         {
             if (CurrentSection == Sections535.A)
             {
-                // The account number is the fifth slash-separated part after the qualifier.
+                // The account number is the fourth slash-separated part after "//".
                 object depotNummer = GetValueByRegEx(@":97A::.*?//.*?/.*?/.*?/([\w]+)", GetFieldType(CN_DEPOTNUMMER));
 
                 if (depotNummer != null)

@@ -54,8 +54,6 @@ namespace JalnoRex.UI.ProfilWizard
       // instead of being replaced by the first entry.
       if (index == -1)
       {
-        // Each activation whose interval is not found inserts again, so repeated visits can add
-        // the same custom entry more than once.
         comboBox1.Items.Insert(0, this.Profil.SyncIntervall);
         index = 0;
       }

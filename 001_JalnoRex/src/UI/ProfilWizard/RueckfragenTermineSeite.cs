@@ -83,8 +83,7 @@ namespace JalnoRex.UI.ProfilWizard
                 outlook |= ProfilEinstellung.OutlookBestaetigungLevel.SynchronUeberschreiben;
             this.Profil.OutlookLevelTermine = outlook;
 
-            // Quavilio has no delete checkbox, so this level never carries a delete flag from this
-            // page; all other bits are overwritten.
+            // Quavilio has no delete checkbox; the level is built anew from the checkboxes below.
             ProfilEinstellung.QuavilioBestaetigungLevel quavilio = ProfilEinstellung.QuavilioBestaetigungLevel.None;
             if (this.checkBoxQuavilioAsynchronUeberschreiben.Checked)
                 quavilio |= ProfilEinstellung.QuavilioBestaetigungLevel.AsynchronUeberschreiben;

@@ -93,7 +93,7 @@ namespace Quavilio.Support.Combinatorial
 				m_arrayIndeces [i] = m_arrayIndeces [i-1]+1;
 			}
 			
-			// A copy is returned when asked for, so the caller's array is not changed by the next
+			// A copy is returned when asked for, but the same copy array is overwritten on the next
 			// call; otherwise the live internal array is handed out.
 			if (bReturnDublicate)
 			{

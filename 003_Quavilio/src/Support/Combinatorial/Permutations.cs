@@ -36,11 +36,11 @@ namespace Quavilio.Support.Combinatorial {
         }
 
         /// <summary>
-        /// Returns the indeces of the next combination
+        /// Returns the indeces of the next permutation
         /// </summary>
         /// <param name="bReturnDublicate">True, if the returned array is a reused reference. It is better not to
         /// add elements to the returned array.</param>
-        /// <returns>The indeces of the next combination; an empty array if no more combinations are possible</returns>
+        /// <returns>The indeces of the next permutation; an empty array if no more permutations are possible</returns>
         protected override int[] NextIndeces(bool bReturnDublicate)
         {
             // The first call yields the starting order.

@@ -1,4 +1,4 @@
-// The SWIFT readers import this namespace; it holds no types of its own.
+// SwiftDataReader535 and SwiftFieldMapper import this namespace; it holds no types of its own.
 namespace Quavilio.Support.ExceptionManagement
 {
 }
