@@ -384,7 +384,7 @@ namespace Quavilio.Data
             }
             else if (CurrentSection == Sections535.C && StopOnNextHeader)
             {
-                object depotbestand = GetValueByRegEx(@":19A::HOLP//\s*EUR\s*([\d,\,]+)", GetFieldType(CN_KURSWERT));
+                object depotbestand = GetValueByRegEx(@":19A::HOLP//\s*EUR\s*([\d,\,]+)", GetFieldType(CN_DEPOTBESTAND));
 
                 if (depotbestand != null)
                 {
