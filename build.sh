@@ -7,11 +7,11 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || [ ! -f /u
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth tzdata >/dev/null
 fi
 export MONO_IOMAP=all TZ=Europe/Berlin
-PROJECTS="003_Quavilio/Quavilio.csproj
-004_QuavilioWebServiceReferences/Quavilio.WebServiceReferences.csproj
+PROJECTS="Quavilio/Quavilio.csproj
+Quavilio.WebServiceReferences/Quavilio.WebServiceReferences.csproj
 stubs/Outlook/Outlook.csproj
-001_JalnoRex/JalnoRex.csproj
-002_JalnoRex/JalnoRex.Installer.csproj
+JalnoRex/JalnoRex.csproj
+JalnoRex.Installer/JalnoRex.Installer.csproj
 stubs/QuavilioServer/QuavilioServer.csproj
 stubs/InstallUtil/InstallUtil.csproj
 tests/Quavilio.Tests/Quavilio.Tests.csproj

@@ -4,11 +4,11 @@
 # JALNOREX_OUTLOOK_STORE and QUAVILIO_SERVER_DATEN choose the data files (default: under ~/.jalnorex).
 set -euo pipefail
 cd "$(dirname "$0")"
-EXE=001_JalnoRex/bin/Release/net48/Quavilio.JalnoRex.exe
+EXE=JalnoRex/bin/Release/net48/Quavilio.JalnoRex.exe
 SERVER=stubs/QuavilioServer/bin/Release/net48/QuavilioServer.exe
 if [ ! -f "$EXE" ] || [ ! -f "$SERVER" ]; then
   command -v mono >/dev/null || ./build.sh
-  dotnet build 001_JalnoRex/JalnoRex.csproj -c Release -nologo -v q
+  dotnet build JalnoRex/JalnoRex.csproj -c Release -nologo -v q
   dotnet build stubs/QuavilioServer/QuavilioServer.csproj -c Release -nologo -v q
 fi
 export MONO_IOMAP=all TZ=Europe/Berlin
