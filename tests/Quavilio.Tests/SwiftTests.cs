@@ -63,6 +63,13 @@ namespace Quavilio.Tests
 			Assert.Equal(false, rows[3][7]);
 			Assert.Equal(99m, rows[3][5]);
 			Assert.Equal(900m, rows[4][9]);
+
+			// the account total is optional: without it the holdings are still read
+			using (var reader = new SwiftDataReader535(Text(Statement535("1111111", "20240328", "", Holding("DE0005140008", "DEUTSCHE BANK AG", "B::MRKT//ACTU/EUR12,5", "UNIT/1,", "EUR12,5")))))
+			{
+				Assert.True(reader.Read());
+				Assert.Null(reader[SwiftDataReader535.CN_DEPOTBESTAND]);
+			}
 		}
 
 		const string Trade1 = ":16R:GENL|:20C::SEME//ORDER1|:23G:NEWM|:16S:GENL|:16R:CONFDET|:98A::SETT//20240205|:90B::DEAL//ACTU/USD150,25|" +

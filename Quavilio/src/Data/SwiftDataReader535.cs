@@ -505,7 +505,7 @@ namespace Quavilio.Data
 
 
             // Indexing the dictionaries throws KeyNotFoundException when the statement has no
-            // account number, statement date or account total.
+            // account number or statement date. The account total is optional and may be missing.
             CurrentRow[GetOrdinal(CN_DEPOTNUMMER)] = CurrentDataA[CN_DEPOTNUMMER];
             CurrentRow[GetOrdinal(CN_STATEMENTDATUM)] = CurrentDataA[CN_STATEMENTDATUM];
 
@@ -522,7 +522,7 @@ namespace Quavilio.Data
 
                 CurrentDataB1.RemoveAt(0);
             }
-            CurrentRow[GetOrdinal(CN_DEPOTBESTAND)] = CurrentDataC[CN_DEPOTBESTAND];
+            CurrentRow[GetOrdinal(CN_DEPOTBESTAND)] = CurrentDataC.ContainsKey(CN_DEPOTBESTAND) ? CurrentDataC[CN_DEPOTBESTAND] : null;
             
 
         }
