@@ -358,8 +358,8 @@ namespace Quavilio.Data {
         }
 
         /// <summary>
-        /// Only amounts in section D3 that are given in EUR match. Every :19A: line there must
-        /// carry an EUR amount, because the decimal cast expects a value.
+        /// Only amounts in section D3 that are given in EUR match. An amount in another currency
+        /// leaves the value null and is skipped.
         /// </summary>
         private void SetWert() {
             if (CurrentSection == Sections515.D3) {
@@ -368,7 +368,7 @@ namespace Quavilio.Data {
                 // ":19A::DEAL//NEUR100,5" stores -100.5, the sign factor -1 times the converted
                 // amount.
                 int faktor = (string)GetValueByRegEx(":19A::[\\w]{4}//\\s*(N?)\\s*EUR\\s*[\\d,\\,]+", typeof(string)) == "N" ? -1 : 1;
-                decimal wert = faktor * (decimal)GetValueByRegEx(":19A::[\\w]{4}//\\s*N?\\s*EUR\\s*([\\d,\\,]+)", typeof(decimal));
+                decimal? wert = faktor * (decimal?)GetValueByRegEx(":19A::[\\w]{4}//\\s*N?\\s*EUR\\s*([\\d,\\,]+)", typeof(decimal));
                 // DEAL fills Kurswert and SETT fills Gebuehren. Any other amount code is read but
                 // dropped.
                 if (wertCode == "DEAL") {                   //Auf Wert Wertpapiere
