@@ -58,6 +58,16 @@ namespace Quavilio.Tests
 			Assert.Equal("a.txt", copy.Attachments[0].Name);
 			Assert.Equal("text/plain", copy.Attachments[0].ContentType.MediaType);
 			Assert.Equal("Inhalt", new StreamReader(copy.Attachments[0].ContentStream).ReadToEnd());
+			// serializing leaves the attachment readable from its start for a later send
+			Assert.Equal("Inhalt", new StreamReader(mail.Attachments[0].ContentStream).ReadToEnd());
+
+			// in a list each message reads only its own element, and a second serialization writes the whole attachment
+			var listSerializer = new XmlSerializer(typeof(List<XmlSerializableMailMessage>));
+			xml = new StringWriter();
+			listSerializer.Serialize(xml, new List<XmlSerializableMailMessage> { mail, new XmlSerializableMailMessage { Subject = "Zweite" } });
+			var copies = (List<XmlSerializableMailMessage>)listSerializer.Deserialize(new StringReader(xml.ToString()));
+			Assert.Equal(new[] { "Betreff", "Zweite" }, copies.ConvertAll(m => m.Subject));
+			Assert.Equal("Inhalt", new StreamReader(copies[0].Attachments[0].ContentStream).ReadToEnd());
 		}
 	}
 }

@@ -342,8 +342,9 @@ namespace Quavilio.Mail
             writer.WriteStartElement("Data");
 
             var buffer = new byte[4096];
-            // Writes in 4096-byte chunks from the stream's current position; the loop also stops
-            // early if the stream ends before its reported Length.
+            // Writes in 4096-byte chunks from the start of the stream; the loop also stops early if
+            // the stream ends before its reported Length.
+            attachment.ContentStream.Position = 0;
             var count = (int)attachment.ContentStream.Length;
             while (count > 0)
             {
@@ -353,6 +354,8 @@ namespace Quavilio.Mail
                 count -= read;
                 writer.WriteBase64(buffer, 0, read);
             }
+            // Rewound again so a later send or serialization reads the whole content.
+            attachment.ContentStream.Position = 0;
             writer.WriteEndElement();
 
             writer.WriteEndElement();
@@ -409,8 +412,10 @@ namespace Quavilio.Mail
         }
 
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "OK")]
-        void System.Xml.Serialization.IXmlSerializable.ReadXml(XmlReader reader)
+        void System.Xml.Serialization.IXmlSerializable.ReadXml(XmlReader wrapper)
         {
+            // Only the message's own element is read, so the elements after it stay for the caller.
+            var reader = wrapper.ReadSubtree();
             // Elements are matched by name in any order; unknown elements are ignored.
             while (reader.Read())
             {
@@ -472,6 +477,8 @@ namespace Quavilio.Mail
                         break;
                 }
             }
+            reader.Close();
+            wrapper.Read();
         }
 
         [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "OK")]
