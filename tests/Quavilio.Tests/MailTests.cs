@@ -27,7 +27,7 @@ namespace Quavilio.Tests
 				var view = AlternateView.CreateAlternateViewFromString("<img src=\"cid:logo\">", null, MediaTypeNames.Text.Html);
 				view.LinkedResources.Add(new LinkedResource(new MemoryStream(new byte[] { 9 }), "image/png") { ContentId = "logo" });
 				html.AlternateViews.Add(view);
-				client.Send(html, new Dictionary<string, string> { { "logo", "logo.png" } });
+				Assert.False(client.Send(html, new Dictionary<string, string> { { "logo", "logo.png" } }));
 
 				Assert.Null(client.Receive(true));
 				Assert.Contains("nicht freigeschaltet", client.LastError);

@@ -189,12 +189,10 @@ namespace Quavilio.Mail
             return Client.SendEmail(mail);
         }
 
-        public void Send(MailMessage message, Dictionary<string, string> linkedResources)
+        public bool Send(MailMessage message, Dictionary<string, string> linkedResources)
         {
             var mail = Copy(message, linkedResources);
-            // Unlike the single-argument overload, the result of SendEmail is discarded, so a
-            // failed send is not reported to the caller.
-            Client.SendEmail(mail);
+            return Client.SendEmail(mail);
         }
 
         public MailMessage[] Receive()
