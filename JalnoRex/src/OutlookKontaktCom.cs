@@ -173,8 +173,8 @@ namespace JalnoRex
             if (!value.Value.Date.Equals(this.Geburtsdatum))
             {
               OlKontakt.Birthday = value.Value.Date;
-              return;
             }
+            return;
           }
           // Reached when the value is null. It clears the birthday by writing the placeholder date
           // back.

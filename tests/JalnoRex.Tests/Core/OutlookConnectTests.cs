@@ -65,8 +65,11 @@ namespace JalnoRex.Tests.Core
                 Assert.False(Gelesen.InOutlookVeraendert);
 
                 Gelesen.Nachname = "Anders";
+                // the same birthday with a time of day keeps the stored date
+                Gelesen.Geburtsdatum = new DateTime(1980, 2, 3, 12, 0, 0);
                 Assert.True(Connect.Save(Gelesen));
                 Assert.Equal("Anders", Assert.Single(Kontakte(Connect)).Nachname);
+                Assert.Equal(new DateTime(1980, 2, 3), Assert.Single(Kontakte(Connect)).Geburtsdatum);
 
                 Connect.Delete(Gelesen);
                 Assert.Empty(Kontakte(Connect));
