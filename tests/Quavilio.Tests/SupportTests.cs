@@ -72,6 +72,9 @@ namespace Quavilio.Tests
 			// any bytes come back unchanged, not only valid UTF-8
 			var bytes = new byte[] { 0x00, 0xFF, 0xFE, 0x80, 0x81, 0xC3, 0x28, 0x01, 0x02, 0x03 };
 			Assert.Equal(bytes, SimpleCryptoService.DecryptBytes(SimpleCryptoService.EncryptBytes(bytes, "geheim12"), "geheim12"));
+			// generated keys keep their random bits: they do not collapse to '?' (about half of all characters before)
+			var keys = string.Concat(Enumerable.Range(0, 50).Select(i => SimpleCryptoService.GenerateKey()));
+			Assert.True(keys.Count(c => c == '?') < 40);
 		}
 
 		[Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 using System.Security.Cryptography;
 using System.IO;
@@ -21,7 +22,8 @@ namespace Quavilio.Support
 				(DESCryptoServiceProvider)
 				DES.Create();
 
-			return Encoding.ASCII.GetString(desCrypto.Key);
+			// Each byte is kept within ASCII, so none turns into '?' when the key becomes a string.
+			return Encoding.ASCII.GetString(Array.ConvertAll(desCrypto.Key, b => (byte)(b & 0x7F)));
 		}
 
 		public static byte[] EncryptBytes(byte[] input, string sKey)
