@@ -51,7 +51,8 @@ namespace Quavilio.Tests
 		{
 			Assert.True(Creditcard.LuhnTest("4111111111111111"));
 			Assert.False(Creditcard.LuhnTest("4111111111111112"));
-			Assert.Throws<FormatException>(() => Creditcard.LuhnTest("4111-1111"));
+			// rethrown with the stack trace of the failed parse
+			Assert.Contains("Parse", Assert.Throws<FormatException>(() => Creditcard.LuhnTest("4111-1111")).StackTrace);
 			Assert.True(Creditcard.IsVisa("4111111111111111"));
 			Assert.False(Creditcard.IsVisa("5555555555554444"));
 			Assert.True(Creditcard.IsMaster("5555555555554444"));

@@ -17,7 +17,7 @@ namespace Quavilio.Support {
                 try {
                     CCNumber[i] = int.Parse(number.Substring(i, 1));
                 } catch (FormatException ex) {
-                    if (HandleException(ex)) { throw ex; }
+                    if (HandleException(ex)) { throw; }
                     return false;
                 }
             }
