@@ -305,8 +305,9 @@ namespace Quavilio.Mail
             // Copy the attachments
             foreach (var attachment in mail.Attachments)
             {
-                // Same single-read pattern as linked resources; the stream position is not reset
-                // first.
+                // Same single-read pattern as linked resources, but from the start of the stream,
+                // so a message sent a second time still carries its attachments.
+                attachment.ContentStream.Position = 0;
                 var data = new byte[attachment.ContentStream.Length];
                 attachment.ContentStream.Read(data, 0, data.Length);
 
